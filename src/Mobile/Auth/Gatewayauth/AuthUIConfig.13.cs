@@ -5,7 +5,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 	public partial class AuthUIConfig : global::Java.Lang.Object, global::Java.IO.ISerializable {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='AuthUIConfig.Builder']"
-	[global::Android.Runtime.Register ("com/mobile/auth/gatewayauth/AuthUIConfig$Builder", DoNotGenerateAcw=true)]
 	public partial class Builder : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='AuthUIConfig.Builder']/method[@name='setLogoHidden' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("setLogoHidden", "(Z)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetLogoHidden_ZHandler")]

@@ -11,7 +11,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// </summary>
 		public virtual unsafe int NumberColor {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getNumberColor", "()I", "GetGetNumberColorHandler")]
 			get {
 				// The id must be the Java method name, a dot, then its exact JNI signature. Any
@@ -61,7 +60,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// </summary>
 		public virtual unsafe int NumberFieldOffsetX {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getNumberFieldOffsetX", "()I", "GetGetNumberFieldOffsetXHandler")]
 			get {
 				const string __id = "getNumberFieldOffsetX.()I";
@@ -101,7 +99,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// </summary>
 		public virtual unsafe string? NumberFontName {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getNumberFontName", "()Ljava/lang/String;", "GetGetNumberFontNameHandler")]
 			get {
 				const string __id = "getNumberFontName.()Ljava/lang/String;";
@@ -137,7 +134,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe int NumberLayoutGravity {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getNumberLayoutGravity", "()I", "GetGetNumberLayoutGravityHandler")]
 			get {
 				const string __id = "getNumberLayoutGravity.()I";
@@ -166,7 +162,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe int NumberSize {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getNumberSize", "()I", "GetGetNumberSizeHandler")]
 			get {
 				const string __id = "getNumberSize.()I";
@@ -205,7 +200,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe global::Android.Graphics.Typeface? NumberTypeface {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getNumberTypeface", "()Landroid/graphics/Typeface;", "GetGetNumberTypefaceHandler")]
 			get {
 				const string __id = "getNumberTypeface.()Landroid/graphics/Typeface;";
@@ -236,7 +230,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe string? PackageName {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPackageName", "()Ljava/lang/String;", "GetGetPackageNameHandler")]
 			get {
 				const string __id = "getPackageName.()Ljava/lang/String;";
@@ -269,7 +262,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// </summary>
 		public virtual unsafe global::Android.Graphics.Drawables.Drawable? PageBackgroundDrawable {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPageBackgroundDrawable", "()Landroid/graphics/drawable/Drawable;", "GetGetPageBackgroundDrawableHandler")]
 			get {
 				const string __id = "getPageBackgroundDrawable.()Landroid/graphics/drawable/Drawable;";
@@ -298,7 +290,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe string? PageBackgroundPath {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPageBackgroundPath", "()Ljava/lang/String;", "GetGetPageBackgroundPathHandler")]
 			get {
 				const string __id = "getPageBackgroundPath.()Ljava/lang/String;";
@@ -327,7 +318,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe int PrivacyAlertAlignment {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertAlignment", "()I", "GetGetPrivacyAlertAlignmentHandler")]
 			get {
 				const string __id = "getPrivacyAlertAlignment.()I";
@@ -360,7 +350,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// </summary>
 		public virtual unsafe float PrivacyAlertAlpha {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertAlpha", "()F", "GetGetPrivacyAlertAlphaHandler")]
 			get {
 				const string __id = "getPrivacyAlertAlpha.()F";
@@ -389,7 +378,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe int PrivacyAlertBackgroundColor {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBackgroundColor", "()I", "GetGetPrivacyAlertBackgroundColorHandler")]
 			get {
 				const string __id = "getPrivacyAlertBackgroundColor.()I";
@@ -418,7 +406,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe string? PrivacyAlertBefore {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBefore", "()Ljava/lang/String;", "GetGetPrivacyAlertBeforeHandler")]
 			get {
 				const string __id = "getPrivacyAlertBefore.()Ljava/lang/String;";
@@ -447,7 +434,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe global::Android.Graphics.Drawables.Drawable? PrivacyAlertBtnBackgroundImgDrawable {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBtnBackgroundImgDrawable", "()Landroid/graphics/drawable/Drawable;", "GetGetPrivacyAlertBtnBackgroundImgDrawableHandler")]
 			get {
 				const string __id = "getPrivacyAlertBtnBackgroundImgDrawable.()Landroid/graphics/drawable/Drawable;";
@@ -476,7 +462,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe string? PrivacyAlertBtnBackgroundImgPath {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBtnBackgroundImgPath", "()Ljava/lang/String;", "GetGetPrivacyAlertBtnBackgroundImgPathHandler")]
 			get {
 				const string __id = "getPrivacyAlertBtnBackgroundImgPath.()Ljava/lang/String;";
@@ -510,7 +495,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// </summary>
 		public virtual unsafe global::Android.Graphics.Drawables.StateListDrawable? PrivacyAlertBtnBgStateListDrawable {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBtnBgStateListDrawable", "()Landroid/graphics/drawable/StateListDrawable;", "GetGetPrivacyAlertBtnBgStateListDrawableHandler")]
 			get {
 				const string __id = "getPrivacyAlertBtnBgStateListDrawable.()Landroid/graphics/drawable/StateListDrawable;";
@@ -539,7 +523,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe string? PrivacyAlertBtnFontName {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBtnFontName", "()Ljava/lang/String;", "GetGetPrivacyAlertBtnFontNameHandler")]
 			get {
 				const string __id = "getPrivacyAlertBtnFontName.()Ljava/lang/String;";
@@ -576,7 +559,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// </summary>
 		public virtual unsafe int PrivacyAlertBtnHeigth {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBtnHeigth", "()I", "GetGetPrivacyAlertBtnHeigthHandler")]
 			get {
 				const string __id = "getPrivacyAlertBtnHeigth.()I";
@@ -605,7 +587,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe int PrivacyAlertBtnHorizontalMargin {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBtnHorizontalMargin", "()I", "GetGetPrivacyAlertBtnHorizontalMarginHandler")]
 			get {
 				const string __id = "getPrivacyAlertBtnHorizontalMargin.()I";
@@ -634,7 +615,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe int PrivacyAlertBtnOffsetX {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBtnOffsetX", "()I", "GetGetPrivacyAlertBtnOffsetXHandler")]
 			get {
 				const string __id = "getPrivacyAlertBtnOffsetX.()I";
@@ -663,7 +643,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe int PrivacyAlertBtnOffsetY {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBtnOffsetY", "()I", "GetGetPrivacyAlertBtnOffsetYHandler")]
 			get {
 				const string __id = "getPrivacyAlertBtnOffsetY.()I";
@@ -692,7 +671,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe string? PrivacyAlertBtnText {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBtnText", "()Ljava/lang/String;", "GetGetPrivacyAlertBtnTextHandler")]
 			get {
 				const string __id = "getPrivacyAlertBtnText.()Ljava/lang/String;";
@@ -721,7 +699,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe int PrivacyAlertBtnTextColor {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBtnTextColor", "()I", "GetGetPrivacyAlertBtnTextColorHandler")]
 			get {
 				const string __id = "getPrivacyAlertBtnTextColor.()I";
@@ -750,7 +727,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		public virtual unsafe string? PrivacyAlertBtnTextColorPath {
 			// This method is NOT final and CAN be overridden.
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[Register ("getPrivacyAlertBtnTextColorPath", "()Ljava/lang/String;", "GetGetPrivacyAlertBtnTextColorPathHandler")]
 			get {
 				const string __id = "getPrivacyAlertBtnTextColorPath.()Ljava/lang/String;";

@@ -36,7 +36,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			/// handler method. Renaming the handler or its delegate type breaks how Java calls
 			/// reach a managed override.
 			/// </summary>
-			static Delegate? cb_setPrivacyAlertOffsetY_I;
 #pragma warning disable 0169
 			/// <summary>
 			/// Java-side registration calls this to get the callback for managed subclasses that
@@ -85,7 +84,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertOneColor_I;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertOneColor_IHandler ()
 			{
@@ -116,7 +114,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertOperatorColor_I;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertOperatorColor_IHandler ()
 			{
@@ -147,7 +144,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertProtocolNameTypeface_Landroid_graphics_Typeface_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertProtocolNameTypeface_Landroid_graphics_Typeface_Handler ()
 			{
@@ -191,7 +187,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertThreeColor_I;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertThreeColor_IHandler ()
 			{
@@ -222,7 +217,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertTitleAlignment_I;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTitleAlignment_IHandler ()
 			{
@@ -253,7 +247,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertTitleBackgroundColor_I;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTitleBackgroundColor_IHandler ()
 			{
@@ -284,7 +277,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertTitleColor_I;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTitleColor_IHandler ()
 			{
@@ -315,7 +307,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertTitleContent_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTitleContent_Ljava_lang_String_Handler ()
 			{
@@ -360,7 +351,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertTitleOffsetX_I;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTitleOffsetX_IHandler ()
 			{
@@ -391,7 +381,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertTitleOffsetY_I;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTitleOffsetY_IHandler ()
 			{
@@ -421,7 +410,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertTitleTextSize_I;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTitleTextSize_IHandler ()
 			{
@@ -452,7 +440,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertTitleTypeface_Landroid_graphics_Typeface_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTitleTypeface_Landroid_graphics_Typeface_Handler ()
 			{
@@ -490,7 +477,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertTwoColor_I;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTwoColor_IHandler ()
 			{
@@ -521,7 +507,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertWidth_I;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertWidth_IHandler ()
 			{

@@ -533,7 +533,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 		/// The Java runtime calls this when Java code invokes getActivityIn on an object whose
 		/// managed type overrides ActivityIn. That lets the override answer Java callers.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static global::System.IntPtr n_GetActivityIn (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
 			// DoNotTransfer is used because native__this is a reference borrowed for the length of
@@ -578,7 +577,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 			return cb_getActivityOut;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static global::System.IntPtr n_GetActivityOut (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -612,7 +610,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 			return cb_getAuthPageActIn;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static global::System.IntPtr n_GetAuthPageActIn (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -646,7 +643,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 			return cb_getAuthPageActOut;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static global::System.IntPtr n_GetAuthPageActOut (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -684,7 +680,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 		/// For int results there is no reference to create or free, and the value is returned
 		/// unchanged.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetBottomNavBarColor (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -720,7 +715,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 			return cb_getCheckBoxHeight;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetCheckBoxHeight (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -754,7 +748,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 			return cb_getCheckBoxMarginTop;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetCheckBoxMarginTop (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -787,7 +780,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 			return cb_getCheckBoxShakePath;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static global::System.IntPtr n_GetCheckBoxShakePath (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;

@@ -5,9 +5,7 @@ using Java.Interop;
 namespace Com.Mobile.Auth.Gatewayauth {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='AuthUIConfig']"
-	[global::Android.Runtime.Register ("com/mobile/auth/gatewayauth/AuthUIConfig", DoNotGenerateAcw=true)]
 	public partial class AuthUIConfig : global::Java.Lang.Object, global::Java.IO.ISerializable {
-		[global::Android.Runtime.Register ("com/mobile/auth/gatewayauth/AuthUIConfig$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 			/// <summary>
 			/// Builder is the managed peer of the existing Java builder (DoNotGenerateAcw: no Java
@@ -15,7 +13,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			/// delegate, a native callback used when Java invokes a managed override, and a virtual
 			/// method that forwards to Java and returns the builder so calls can be chained.
 			/// </summary>
-			static Delegate? cb_protocolNameUseUnderLine_Z;
 			static Delegate GetProtocolNameUseUnderLine_ZHandler ()
 			{
 				// The delegate is created once and then cached in a static field. That field keeps
@@ -70,7 +67,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setAppPrivacyColor_II;
 			/// <summary>
 			/// Looked up by name through the Register attribute below, so renaming this getter
 			/// breaks override registration.
@@ -104,7 +100,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setAppPrivacyOne_Ljava_lang_String_Ljava_lang_String_;
 			static Delegate GetSetAppPrivacyOne_Ljava_lang_String_Ljava_lang_String_Handler ()
 			{
 				if (cb_setAppPrivacyOne_Ljava_lang_String_Ljava_lang_String_ is null)
@@ -149,7 +144,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setAppPrivacyThree_Ljava_lang_String_Ljava_lang_String_;
 			static Delegate GetSetAppPrivacyThree_Ljava_lang_String_Ljava_lang_String_Handler ()
 			{
 				if (cb_setAppPrivacyThree_Ljava_lang_String_Ljava_lang_String_ is null)
@@ -184,7 +178,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setAppPrivacyTwo_Ljava_lang_String_Ljava_lang_String_;
 			static Delegate GetSetAppPrivacyTwo_Ljava_lang_String_Ljava_lang_String_Handler ()
 			{
 				if (cb_setAppPrivacyTwo_Ljava_lang_String_Ljava_lang_String_ is null)
@@ -219,7 +212,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setAuthPageActIn_Ljava_lang_String_Ljava_lang_String_;
 			static Delegate GetSetAuthPageActIn_Ljava_lang_String_Ljava_lang_String_Handler ()
 			{
 				if (cb_setAuthPageActIn_Ljava_lang_String_Ljava_lang_String_ is null)
@@ -254,7 +246,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setAuthPageActOut_Ljava_lang_String_Ljava_lang_String_;
 			static Delegate GetSetAuthPageActOut_Ljava_lang_String_Ljava_lang_String_Handler ()
 			{
 				if (cb_setAuthPageActOut_Ljava_lang_String_Ljava_lang_String_ is null)
@@ -289,7 +280,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setBottomNavColor_I;
 			static Delegate GetSetBottomNavColor_IHandler ()
 			{
 				if (cb_setBottomNavColor_I is null)
@@ -320,7 +310,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setCheckBoxHeight_I;
 			static Delegate GetSetCheckBoxHeight_IHandler ()
 			{
 				if (cb_setCheckBoxHeight_I is null)
@@ -347,7 +336,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setCheckBoxMarginTop_I;
 			static Delegate GetSetCheckBoxMarginTop_IHandler ()
 			{
 				if (cb_setCheckBoxMarginTop_I is null)
@@ -374,7 +362,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setCheckBoxShakePath_Ljava_lang_String_;
 			static Delegate GetSetCheckBoxShakePath_Ljava_lang_String_Handler ()
 			{
 				if (cb_setCheckBoxShakePath_Ljava_lang_String_ is null)
@@ -407,7 +394,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setCheckBoxWidth_I;
 			static Delegate GetSetCheckBoxWidth_IHandler ()
 			{
 				if (cb_setCheckBoxWidth_I is null)
@@ -434,7 +420,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setCheckboxHidden_Z;
 			static Delegate GetSetCheckboxHidden_ZHandler ()
 			{
 				if (cb_setCheckboxHidden_Z is null)
@@ -466,7 +451,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			/// is an object reference rather than a string, so cleanup uses KeepAlive instead of
 			/// DeleteLocalRef.
 			/// </summary>
-			static Delegate? cb_setCheckedImgDrawable_Landroid_graphics_drawable_Drawable_;
 			static Delegate GetSetCheckedImgDrawable_Landroid_graphics_drawable_Drawable_Handler ()
 			{
 				if (cb_setCheckedImgDrawable_Landroid_graphics_drawable_Drawable_ is null)

@@ -5,10 +5,8 @@ using Java.Interop;
 namespace Com.Mobile.Auth.Gatewayauth
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='AuthUIConfig']"
-	[global::Android.Runtime.Register ("com/mobile/auth/gatewayauth/AuthUIConfig", DoNotGenerateAcw=true)]
 	public partial class AuthUIConfig : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='AuthUIConfig']/class[@name='Builder']"
-		[global::Android.Runtime.Register ("com/mobile/auth/gatewayauth/AuthUIConfig$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='AuthUIConfig']/class[@name='Builder']/method[@name='setProtocolGravity' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setProtocolGravity", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetProtocolGravity_IHandler")]

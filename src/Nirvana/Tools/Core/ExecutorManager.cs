@@ -295,7 +295,7 @@ namespace Com.Nirvana.Tools.Core {
 		/// Each read calls Java getInstance. A null result from Java becomes a null Instance
 		/// instead of an exception.
 		/// </summary>
-		public static ExecutorManager? Instance {
+		public static unsafe ExecutorManager? Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.nirvana.tools.core']/class[@name='ExecutorManager']/method[@name='getInstance' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getInstance", "()Lcom/nirvana/tools/core/ExecutorManager;", "")]
 			get {

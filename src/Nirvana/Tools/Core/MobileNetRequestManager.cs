@@ -84,7 +84,7 @@ namespace Com.Nirvana.Tools.Core
         }
 
         [Register(".ctor", "()V", "")]
-        public MobileNetRequestManager() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe MobileNetRequestManager() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A managed subclass may already have a handle from its own Java-side construction;
             // creating a second Java instance here would orphan it.
@@ -437,7 +437,7 @@ namespace Com.Nirvana.Tools.Core
             /// sender is set only on the path that creates a new Java instance; on the early-return
             /// path it stays null and handlers receive a null sender.
             /// </summary>
-            public ISwitchToMobileListenerImplementor(object sender) : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe ISwitchToMobileListenerImplementor(object sender) : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != System.IntPtr.Zero)
                     return;

@@ -54,7 +54,7 @@ namespace Com.Nirvana.Tools.Core
         }
 
         [Register(".ctor", "()V", "")]
-        public NetworkUtils() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NetworkUtils() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;
@@ -64,7 +64,7 @@ namespace Com.Nirvana.Tools.Core
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
-        public static string LocalIPAddress
+        public static unsafe string LocalIPAddress
         {
             [Register("getLocalIPAddress", "()Ljava/lang/String;", "")]
             get

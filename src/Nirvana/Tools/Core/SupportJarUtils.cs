@@ -45,7 +45,7 @@ namespace Com.Nirvana.Tools.Core
         }
 
         [Register(".ctor", "()V", "")]
-        public SupportJarUtils() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SupportJarUtils() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != System.IntPtr.Zero)
                 return;

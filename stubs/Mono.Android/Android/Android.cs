@@ -7,19 +7,19 @@ using Java.Interop;
 namespace Android.Content
 {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public class Context : Java.Lang.Object
+	public partial class Context : Java.Lang.Object
 	{
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
-	public class Intent : Java.Lang.Object
+	public partial class Intent : Java.Lang.Object
 	{
 		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/content/ContentValues", DoNotGenerateAcw = true)]
-	public sealed class ContentValues : Java.Lang.Object
+	public sealed partial class ContentValues : Java.Lang.Object
 	{
 		internal ContentValues (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -28,7 +28,7 @@ namespace Android.Content
 namespace Android.Content.Res
 {
 	[Register ("android/content/res/ColorStateList", DoNotGenerateAcw = true)]
-	public class ColorStateList : Java.Lang.Object
+	public partial class ColorStateList : Java.Lang.Object
 	{
 		protected ColorStateList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -37,7 +37,7 @@ namespace Android.Content.Res
 namespace Android.App
 {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public class Activity : Android.Content.Context
+	public partial class Activity : Android.Content.Context
 	{
 		protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -64,12 +64,12 @@ namespace Android.App
 namespace Android.Database
 {
 	[Register ("android/database/Cursor", "", "Android.Database.ICursorInvoker")]
-	public interface ICursor : IJavaObject, IJavaPeerable
+	public partial interface ICursor : IJavaObject, IJavaPeerable
 	{
 	}
 
 	[Register ("android/database/Cursor", DoNotGenerateAcw = true)]
-	internal sealed class ICursorInvoker : Java.Lang.Object, ICursor
+	internal sealed partial class ICursorInvoker : Java.Lang.Object, ICursor
 	{
 		public ICursorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -78,7 +78,7 @@ namespace Android.Database
 namespace Android.Graphics
 {
 	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
-	public class Typeface : Java.Lang.Object
+	public partial class Typeface : Java.Lang.Object
 	{
 		protected Typeface (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -87,19 +87,19 @@ namespace Android.Graphics
 namespace Android.Graphics.Drawables
 {
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
-	public abstract class Drawable : Java.Lang.Object
+	public abstract partial class Drawable : Java.Lang.Object
 	{
 		protected Drawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
-	internal sealed class DrawableInvoker : Drawable
+	internal sealed partial class DrawableInvoker : Drawable
 	{
 		public DrawableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/graphics/drawable/StateListDrawable", DoNotGenerateAcw = true)]
-	public class StateListDrawable : Drawable
+	public partial class StateListDrawable : Drawable
 	{
 		protected StateListDrawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -108,7 +108,7 @@ namespace Android.Graphics.Drawables
 namespace Android.Net
 {
 	[Register ("android/net/Network", DoNotGenerateAcw = true)]
-	public class Network : Java.Lang.Object
+	public partial class Network : Java.Lang.Object
 	{
 		protected Network (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -117,19 +117,19 @@ namespace Android.Net
 namespace Android.Widget
 {
 	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
-	public class ImageView : Java.Lang.Object
+	public partial class ImageView : Java.Lang.Object
 	{
 		protected ImageView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		[Register ("android/widget/ImageView$ScaleType", DoNotGenerateAcw = true)]
-		public sealed class ScaleType : Java.Lang.Object
+		public sealed partial class ScaleType : Java.Lang.Object
 		{
 			internal ScaleType (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		}
 	}
 
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
-	public class TextView : Java.Lang.Object
+	public partial class TextView : Java.Lang.Object
 	{
 		protected TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -138,8 +138,29 @@ namespace Android.Widget
 namespace Org.Json
 {
 	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
-	public class JSONObject : Java.Lang.Object
+	public partial class JSONObject : Java.Lang.Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/json/JSONObject", typeof (JSONObject));
+
 		protected JSONObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe JSONObject () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		/// <summary>Parses <paramref name="json"/>; org.json's JSONException arrives as Java.Lang.Throwable.</summary>
+		public unsafe JSONObject (string json) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			var native = JNIEnv.NewString (json);
+			try {
+				var arg = new JniArgumentValue (native);
+				SetHandle (_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), &arg).Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, &arg);
+			} finally {
+				JNIEnv.DeleteLocalRef (native);
+			}
+		}
 	}
 }

@@ -33,5 +33,28 @@ namespace Com.Nirvana.Tools.Logger.Model {
 		protected ACMMonitorRecord (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nirvana.tools.logger.model']/class[@name='ACMMonitorRecord']/constructor[@name='ACMMonitorRecord' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='long']]"
+		[Register (".ctor", "(Ljava/lang/String;IJ)V", "")]
+		public unsafe ACMMonitorRecord (string? content, int uploadFlag, long timestamp) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Ljava/lang/String;IJ)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_content = JNIEnv.NewString (content);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (native_content);
+				__args [1] = new JniArgumentValue (uploadFlag);
+				__args [2] = new JniArgumentValue (timestamp);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_content);
+			}
+		}
 	}
 }

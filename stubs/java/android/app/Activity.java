@@ -11,6 +11,7 @@ public class Activity extends Context {
     private final List<Intent> started = new ArrayList<>();
     private final List<Integer> requestCodes = new ArrayList<>();
     private boolean finished;
+    private String enterAnim, exitAnim;
 
     public void startActivity(Intent intent) {
         startActivityForResult(intent, -1);
@@ -26,6 +27,16 @@ public class Activity extends Context {
 
     /** The request code of each started intent, -1 for one started without a result. */
     public List<Integer> getRequestCodes() { return requestCodes; }
+
+    /** The stand-in has no resources, so the animations of the next transition are kept by name. */
+    public void overridePendingTransition(String enterAnim, String exitAnim) {
+        this.enterAnim = enterAnim;
+        this.exitAnim = exitAnim;
+    }
+
+    public String getEnterAnim() { return enterAnim; }
+
+    public String getExitAnim() { return exitAnim; }
 
     public void finish() { finished = true; }
 

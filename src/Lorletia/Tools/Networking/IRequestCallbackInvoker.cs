@@ -56,5 +56,32 @@ namespace Com.Lorletia.Tools.Networking {
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
+
+		static Delegate? cb_onResult_Lcom_lorletia_tools_networking_ResultMsg_;
+#pragma warning disable 0169
+		static Delegate GetOnResult_Lcom_lorletia_tools_networking_ResultMsg_Handler ()
+		{
+			if (cb_onResult_Lcom_lorletia_tools_networking_ResultMsg_ == null)
+				cb_onResult_Lcom_lorletia_tools_networking_ResultMsg_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnResult_Lcom_lorletia_tools_networking_ResultMsg_);
+			return cb_onResult_Lcom_lorletia_tools_networking_ResultMsg_;
+		}
+
+		static void n_OnResult_Lcom_lorletia_tools_networking_ResultMsg_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Lorletia.Tools.Networking.IRequestCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lorletia.Tools.Networking.ResultMsg> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnResult (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onResult_Lcom_lorletia_tools_networking_ResultMsg_;
+		public unsafe void OnResult (global::Com.Lorletia.Tools.Networking.ResultMsg? p0)
+		{
+			if (id_onResult_Lcom_lorletia_tools_networking_ResultMsg_ == IntPtr.Zero)
+				id_onResult_Lcom_lorletia_tools_networking_ResultMsg_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Lcom/lorletia/tools/networking/ResultMsg;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onResult_Lcom_lorletia_tools_networking_ResultMsg_, __args);
+		}
 	}
 }

@@ -33,5 +33,25 @@ namespace Com.Lorletia.Tools.Networking {
 		protected Request (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lorletia.tools.networking']/class[@name='Request']/constructor[@name='Request' and count(parameter)=1 and parameter[1][@type='com.lorletia.tools.networking.RequestMode']]"
+		[Register (".ctor", "(Lcom/lorletia/tools/networking/RequestMode;)V", "")]
+		public unsafe Request (global::Com.Lorletia.Tools.Networking.RequestMode? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Lcom/lorletia/tools/networking/RequestMode;)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
 	}
 }

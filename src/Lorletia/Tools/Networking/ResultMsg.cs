@@ -33,5 +33,44 @@ namespace Com.Lorletia.Tools.Networking {
 		protected ResultMsg (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorletia.tools.networking']/class[@name='ResultMsg']/method[@name='getCode' and count(parameter)=0]"
+		public unsafe int Code {
+			[Register ("getCode", "()I", "")]
+			get {
+				const string __id = "getCode.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorletia.tools.networking']/class[@name='ResultMsg']/method[@name='getMsg' and count(parameter)=0]"
+		public unsafe string? Msg {
+			[Register ("getMsg", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getMsg.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorletia.tools.networking']/class[@name='ResultMsg']/method[@name='getResult' and count(parameter)=0]"
+		public unsafe string? Result {
+			[Register ("getResult", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getResult.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
 	}
 }

@@ -14,6 +14,19 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		///   <para>用于构建自定义UI布局的构造器</para>
 		/// </remarks>
 		public partial class Builder : global::Java.Lang.Object {
+			static Delegate GetSetPrivacyAlertContentColor_IHandler ()
+			{
+				if (cb_setPrivacyAlertContentColor_I is null)
+					cb_setPrivacyAlertContentColor_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPI_L (n_SetPrivacyAlertContentColor_I));
+				return cb_setPrivacyAlertContentColor_I;
+			}
+
+			static IntPtr n_SetPrivacyAlertContentColor_I (IntPtr jnienv, IntPtr native__this, int p0)
+			{
+				Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder __this = global::Java.Lang.Object.GetObject<Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.ToLocalJniHandle (__this.SetPrivacyAlertContentColor (p0));
+			}
+
 			/// <summary>
 			/// The JNI name and signature must match the Java method exactly. The third string
 			/// names the static handler getter by name, so renaming either one breaks the link

@@ -20,7 +20,9 @@ public class AuthUIConfigTests
 			.SetLogoImgDrawable (logo)!
 			.SetAppPrivacyOne ("Terms", "https://example.test/terms")!
 			.SetNavTextSizeDp (18)!
-			.SetNumberSize (18)!;
+			.SetNumberSize (18)!
+			.SetPrivacyAlertCloseBtnShow (true)!
+			.SetPrivacyAlertContentBaseColor (0x654321)!;
 		var config = builder.Create ()!;
 		builder.SetNavText ("changed later");
 
@@ -31,6 +33,8 @@ public class AuthUIConfigTests
 		Assert.Same (logo, config.LogoImgDrawable);
 		Assert.Equal ("Terms", config.ProtocolOneName);
 		Assert.Equal ("https://example.test/terms", config.ProtocolOneURL);
+		Assert.True (config.IsPrivacyAlertCloseBtnShow);
+		Assert.Equal (0x654321, config.PrivacyAlertContentBaseColor);
 		// The dp size carries the DpMode bit, its plain twin is in sp; both give back 18.
 		Assert.Equal (18 | AuthUIConfig.DpMode, config.NavTextSize);
 		Assert.Equal (AuthUIConfig.DpMode, config.GetMode (config.NavTextSize));

@@ -23,23 +23,8 @@ public class Intent {
     /** The class of the activity this intent starts, or null. */
     public Class<?> getTargetClass() { return target; }
 
-    public Intent putExtra(String name, String value) {
-        extras.put(name, value);
-        return this;
-    }
-
     public Intent putExtra(String name, int value) {
         extras.put(name, value);
         return this;
-    }
-
-    public String getStringExtra(String name) {
-        Object value = extras.get(name);
-        return value instanceof String ? (String) value : null;
-    }
-
-    public int getIntExtra(String name, int defaultValue) {
-        Object value = extras.get(name);
-        return value instanceof Integer ? (Integer) value : defaultValue;
     }
 }

@@ -85,9 +85,12 @@ namespace Android.Runtime
 		/// <summary>The Java name of a class object, in JNI form (a/b/C$D).</summary>
 		internal static string GetClassName (IntPtr @class)
 		{
-			var id = GetMethodID (JavaLangClass, "getName", "()Ljava/lang/String;");
-			return GetString (CallObjectMethod (@class, id), JniHandleOwnership.TransferLocalRef)!.Replace ('.', '/');
+			if (classGetName == IntPtr.Zero)
+				classGetName = GetMethodID (JavaLangClass, "getName", "()Ljava/lang/String;");
+			return GetString (CallObjectMethod (@class, classGetName), JniHandleOwnership.TransferLocalRef)!.Replace ('.', '/');
 		}
+
+		static IntPtr classGetName;
 
 		static IntPtr javaLangClass;
 		static IntPtr JavaLangClass => javaLangClass != IntPtr.Zero ? javaLangClass : javaLangClass = ToGlobal (FindClass ("java/lang/Class"));

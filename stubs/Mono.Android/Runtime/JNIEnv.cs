@@ -243,9 +243,7 @@ namespace Android.Runtime
 		{
 			if (array == null)
 				return IntPtr.Zero;
-			var stringClass = FindClass ("java/lang/String");
-			var result = Checked (((delegate* unmanaged<IntPtr, int, IntPtr, IntPtr, IntPtr>) Jvm.Fn (172)) (E, array.Length, stringClass, IntPtr.Zero));
-			DeleteLocalRef (stringClass);
+			var result = AllocObjectArray (array.Length, "java/lang/String");
 			CopyArray (array, result);
 			return result;
 		}
@@ -254,12 +252,20 @@ namespace Android.Runtime
 
 		internal static IntPtr NewObjectArray (IJavaObject?[] items, string elementClass)
 		{
-			var @class = FindClass (elementClass);
-			var result = Checked (((delegate* unmanaged<IntPtr, int, IntPtr, IntPtr, IntPtr>) Jvm.Fn (172)) (E, items.Length, @class, IntPtr.Zero));
-			DeleteLocalRef (@class);
+			var result = AllocObjectArray (items.Length, elementClass);
 			for (int i = 0; i < items.Length; i++)
 				((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr, void>) Jvm.Fn (174)) (E, result, i, items [i]?.Handle ?? IntPtr.Zero);
 			return result;
+		}
+
+		static IntPtr AllocObjectArray (int length, string elementClass)
+		{
+			var @class = FindClass (elementClass);
+			try {
+				return Checked (((delegate* unmanaged<IntPtr, int, IntPtr, IntPtr, IntPtr>) Jvm.Fn (172)) (E, length, @class, IntPtr.Zero));
+			} finally {
+				DeleteLocalRef (@class);
+			}
 		}
 
 		internal static IntPtr GetObjectArrayElement (IntPtr array, int index)

@@ -2,6 +2,7 @@
 // by System.identityHashCode and then IsSameObject, and the bound type of a Java object found
 // from the [Register] names of the loaded assemblies.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -26,7 +27,9 @@ namespace Android.Runtime
 
 		/// <summary>True for a type whose Java class is written by hand, not made from the managed type.</summary>
 		internal static bool IsBound (Type type)
-			=> type.Assembly == typeof (Peers).Assembly || type.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: true };
+			=> bound.GetOrAdd (type, t => t.Assembly == typeof (Peers).Assembly || t.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: true });
+
+		static readonly ConcurrentDictionary<Type, bool> bound = new ConcurrentDictionary<Type, bool> ();
 
 		static IJavaObject? Target (object entry) => entry is WeakReference<IJavaObject> w ? (w.TryGetTarget (out var t) ? t : null) : (IJavaObject) entry;
 

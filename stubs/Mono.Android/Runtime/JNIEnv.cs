@@ -129,24 +129,21 @@ namespace Android.Runtime
 		internal static IntPtr GetStaticFieldID (IntPtr @class, string name, string signature) => MemberId (144, @class, name, signature);
 
 		public static void CallVoidMethod (IntPtr handle, IntPtr method, JValue* args)
-		{
-			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) Jvm.Fn (63)) (E, handle, method, args);
-			Jvm.CheckException ();
-		}
+			=> CallVoid (63, handle, IntPtr.Zero, method, args);
 
 		public static bool CallBooleanMethod (IntPtr handle, IntPtr method, JValue* args)
-			=> Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, byte>) Jvm.Fn (39)) (E, handle, method, args)) != 0;
+			=> Call<byte> (39, handle, IntPtr.Zero, method, args) != 0;
 
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr method, JValue* args)
-			=> Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Jvm.Fn (36)) (E, handle, method, args));
+			=> Call<IntPtr> (36, handle, IntPtr.Zero, method, args);
 
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr method) => CallObjectMethod (handle, method, null);
 
 		internal static IntPtr CallStaticObjectMethod (IntPtr @class, IntPtr method, JValue* args)
-			=> Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Jvm.Fn (116)) (E, @class, method, args));
+			=> Call<IntPtr> (116, @class, IntPtr.Zero, method, args);
 
 		internal static int CallStaticIntMethod (IntPtr @class, IntPtr method, JValue* args)
-			=> Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) Jvm.Fn (131)) (E, @class, method, args));
+			=> Call<int> (131, @class, IntPtr.Zero, method, args);
 
 		/// <summary>
 		/// A call of the JNI function at <paramref name="index"/> in the table's Call&lt;Type&gt;MethodA

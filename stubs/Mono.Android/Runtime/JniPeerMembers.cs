@@ -131,23 +131,24 @@ namespace Java.Interop
 		/// <summary>
 		/// A call on a bound object dispatches virtually; on a managed subclass it reaches the bound
 		/// class's own Java method, as a base call does, so that an override calling its base
-		/// does not come back to itself.
+		/// does not come back to itself. The class is zero for a virtual call, which takes the
+		/// table's Call&lt;Type&gt;MethodA function; a nonvirtual call takes the one 30 entries on.
 		/// </summary>
+		IntPtr NonvirtualClass (IJavaPeerable self, bool forceVirtual)
+			=> Peers.IsBound (self.GetType ()) || forceVirtual ? IntPtr.Zero : members.Class;
+
 		T Invoke<T> (int virtualIndex, string encodedMember, IJavaPeerable self, JniArgumentValue* parameters, bool forceVirtual) where T : unmanaged
 		{
 			var id = members.Id (encodedMember, JNIEnv.GetMethodID);
-			return Peers.IsBound (self.GetType ()) || forceVirtual
-				? JNIEnv.Call<T> (virtualIndex, self.PeerReference.Handle, IntPtr.Zero, id, (JValue*) parameters)
-				: JNIEnv.Call<T> (virtualIndex + 30, self.PeerReference.Handle, members.Class, id, (JValue*) parameters);
+			var @class = NonvirtualClass (self, forceVirtual);
+			return JNIEnv.Call<T> (@class == IntPtr.Zero ? virtualIndex : virtualIndex + 30, self.PeerReference.Handle, @class, id, (JValue*) parameters);
 		}
 
 		void InvokeVoid (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters, bool forceVirtual)
 		{
 			var id = members.Id (encodedMember, JNIEnv.GetMethodID);
-			if (Peers.IsBound (self.GetType ()) || forceVirtual)
-				JNIEnv.CallVoid (63, self.PeerReference.Handle, IntPtr.Zero, id, (JValue*) parameters);
-			else
-				JNIEnv.CallVoid (93, self.PeerReference.Handle, members.Class, id, (JValue*) parameters);
+			var @class = NonvirtualClass (self, forceVirtual);
+			JNIEnv.CallVoid (@class == IntPtr.Zero ? 63 : 93, self.PeerReference.Handle, @class, id, (JValue*) parameters);
 		}
 
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)

@@ -106,10 +106,6 @@ namespace Java.Lang
 		}
 
 		protected virtual void Dispose (bool disposing) => handle = PeerHandle.Release (this, handle);
-
-		/// <summary>The same Java object seen as a java.lang.Object, for a call that takes one.</summary>
-		public static explicit operator Object? (Throwable? value)
-			=> value == null ? null : new Object (value.Handle, JniHandleOwnership.DoNotTransfer);
 	}
 
 	static class PeerHandle

@@ -122,7 +122,7 @@ namespace Com.Nirvana.Tools.Core {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null Throwable is sent to Java as a null reference (IntPtr.Zero) rather
 					// than raising a managed exception.
-					__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+					__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : e.Handle);
 					// Virtual invocation through _members checks the runtime type. When this is a
 					// managed subclass, the Java implementation is called directly, so a
 					// base.OnException call from an override does not loop back into itself.
@@ -319,7 +319,7 @@ namespace Com.Nirvana.Tools.Core {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null e is passed to Java as a null reference. The Java method's handling of
 				// that decides the result.
-				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : e.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// GetString takes over and frees the returned local reference. A null Java string
 				// comes back as null.

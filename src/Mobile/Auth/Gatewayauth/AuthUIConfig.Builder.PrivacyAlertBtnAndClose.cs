@@ -8,7 +8,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		/// <summary>
 		/// The privacy alert's button, close button and content setters, whose handler caches
-		/// (the cb_ fields in AuthUIConfig.10.cs) and getters the other pieces hold.
+		/// (the cb_ fields in AuthUIConfig.TextSizeAndBuilderSetup.cs) and getters the other pieces hold.
 		/// </summary>
 		public partial class Builder {
 

@@ -36,11 +36,11 @@ namespace Com.Lorletia.Tools.Networking
 			try {
 				// The runtime type is passed, not typeof(RequestManager), so that a managed
 				// subclass gets its own Java peer class instantiated rather than the base one.
-				var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
 				// TransferLocalRef hands the fresh local reference to this wrapper, which turns it
 				// into its own handle. Passing DoNotTransfer here would leak the local reference
 				// or leave the peer without a lasting handle.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// Must follow SetHandle: it runs the Java constructor on the object whose handle
 				// was just set. Swapping the two steps would call the constructor with no bound
 				// handle.

@@ -445,11 +445,11 @@ namespace Com.Lorletia.Tools.Networking
 				// Passing GetType() rather than typeof(RequestMode) makes a .NET subclass get an
 				// instance of its own generated Java class. That is how Java code reaches the
 				// overridden BuildSign methods.
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle is attached before FinishCreateInstance runs the Java constructor.
 				// Any virtual call the Java constructor makes back into .NET can then find this
 				// peer.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

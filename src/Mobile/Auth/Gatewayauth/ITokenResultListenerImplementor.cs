@@ -48,8 +48,8 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return;
 
 			const string __id = "()V";
-			Java.Interop.JniObjectReference o = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			Java.Interop.JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			JniPeerMembers.InstanceMethods.FinishCreateInstance (__id, this, null);
 
 			// sender is set after the Java object exists; callbacks arriving before this line

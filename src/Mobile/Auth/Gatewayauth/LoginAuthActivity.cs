@@ -76,7 +76,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		[Register (".ctor", "()V", "")]
 		public unsafe LoginAuthActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			global::Java.Interop.JniObjectReference o;
+			global::Java.Interop.JniObjectReference __r;
 			// A handle already set means a managed subclass built the Java object, so a second
 			// instance must not be created.
 			if (Handle != IntPtr.Zero)
@@ -85,8 +85,8 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			try {
 				// Java object creation is split into start and finish so the managed peer is
 				// registered before the Java constructor can call back.
-				o = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				__r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -211,10 +211,10 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			try {
 				// Arguments are packed in Java signature order (II); reordering them changes which
 				// value Java receives.
-				var __a = stackalloc JniArgumentValue [2];
-				__a [0] = new JniArgumentValue (p0);
-				__a [1] = new JniArgumentValue (p1);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("makeTextSizeSpec.(II)I", this, __a);
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("makeTextSizeSpec.(II)I", this, __args);
 				return __rm;
 			} finally {
 			}
@@ -246,12 +246,12 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		public virtual unsafe void OpenUserPage (global::Java.Lang.Class? p0, int p1, int p2)
 		{
 			try {
-				var __a = stackalloc JniArgumentValue [3];
+				var __args = stackalloc JniArgumentValue [3];
 				// A null Class is passed to Java as a null reference instead of throwing here.
-				__a [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__a [1] = new JniArgumentValue (p1);
-				__a [2] = new JniArgumentValue (p2);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("openUserPage.(Ljava/lang/Class;II)V", this, __a);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (p2);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("openUserPage.(Ljava/lang/Class;II)V", this, __args);
 			} finally {
 				// Keeps the managed Class wrapper alive until the Java call returns, so its handle
 				// is not collected mid-call.
@@ -284,10 +284,10 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		public virtual unsafe int Px2dp (float p0)
 		{
 			try {
-				var __a = stackalloc JniArgumentValue [1];
+				var __args = stackalloc JniArgumentValue [1];
 				// The float is passed as-is; any rounding to int happens in the Java method.
-				__a [0] = new JniArgumentValue (p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("px2dp.(F)I", this, __a);
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("px2dp.(F)I", this, __args);
 				return __rm;
 			} finally {
 			}
@@ -344,10 +344,10 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		public virtual unsafe void SetProtocolChecked (bool p0)
 		{
 			try {
-				var __a = stackalloc JniArgumentValue [1];
+				var __args = stackalloc JniArgumentValue [1];
 				// true and false cross JNI as a Java boolean via the (Z)V signature.
-				__a [0] = new JniArgumentValue (p0);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setProtocolChecked.(Z)V", this, __a);
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setProtocolChecked.(Z)V", this, __args);
 			} finally {
 			}
 		}

@@ -66,12 +66,12 @@ namespace Com.Mobile.Auth.Gatewayauth.Model {
 				// Allocation comes first, then binding the peer, then running the Java "()V"
 				// constructor. Swapping the last two calls would run the Java constructor against
 				// an unbound peer.
-				var __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle has to be set before FinishCreateInstance runs the Java constructor.
 				// Any callback raised from inside that constructor must resolve to this managed
 				// instance, not a new wrapper. TransferLocalRef hands the local reference from
 				// StartCreateInstance to this object, which replaces it with its own reference.
-				SetHandle (__ret.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -213,8 +213,8 @@ namespace Com.Mobile.Auth.Gatewayauth.Model {
 					// Same order as the MRBInfo constructor: allocate, bind the handle, then run
 					// the Java constructor. The Handle check above covers the case where the
 					// runtime already attached this instance to a Java object.
-					var __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-					SetHandle (__ret.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+					SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}
@@ -428,8 +428,8 @@ namespace Com.Mobile.Auth.Gatewayauth.Model {
 
 						// Allocate, bind and then construct, as in the enclosing classes. The
 						// early return above keeps an existing Java binding.
-						var __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-						SetHandle (__ret.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+						SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 						_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 					} finally {
 					}
@@ -697,8 +697,8 @@ namespace Com.Mobile.Auth.Gatewayauth.Model {
 
 							// Allocate, bind and then construct, as in the enclosing classes. The
 							// early return above keeps an existing Java binding.
-							var __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-							SetHandle (__ret.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+							var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+							SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 							_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 						} finally {
 						}

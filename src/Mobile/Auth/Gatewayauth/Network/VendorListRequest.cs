@@ -64,10 +64,10 @@ namespace Com.Mobile.Auth.Gatewayauth.Network
 				// StartCreateInstance gets GetType() rather than this class so that, for a managed
 				// subclass, the Java object is built from the subclass's generated wrapper and its
 				// overrides are reachable from Java.
-				var __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// TransferLocalRef hands the local reference to this object, which turns it into a
 				// global reference; the local one must not be freed afterwards.
-				SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// FinishCreateInstance runs the Java constructor only after SetHandle, so callbacks
 			// made during construction can map the peer back to this object.
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

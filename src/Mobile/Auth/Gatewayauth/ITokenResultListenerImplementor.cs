@@ -40,7 +40,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		object sender;
 
-		public unsafe ITokenResultListenerImplementor (object sender) : base ((IntPtr) 0, JniHandleOwnership.DoNotTransfer)
+		public unsafe ITokenResultListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means the Java side already created this peer, so no second Java
 			// instance is made.

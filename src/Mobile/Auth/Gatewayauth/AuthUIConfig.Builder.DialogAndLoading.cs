@@ -114,8 +114,7 @@ namespace Com.Mobile.Auth.Gatewayauth
             static IntPtr n_SetDialogAlpha_F(IntPtr jnienv, IntPtr native__this, float p0)
             {
                 global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-                IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetDialogAlpha(p0));
-                return __ret;
+                return JNIEnv.ToLocalJniHandle(__this.SetDialogAlpha(p0));
             }
 
             [global::Android.Runtime.Register("setDialogBottom", "(Z)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetDialogBottom_ZHandler")]
@@ -149,8 +148,7 @@ namespace Com.Mobile.Auth.Gatewayauth
             static IntPtr n_SetDialogBottom_Z(IntPtr jnienv, IntPtr native__this, bool p0)
             {
                 global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-                IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetDialogBottom(p0));
-                return __ret;
+                return JNIEnv.ToLocalJniHandle(__this.SetDialogBottom(p0));
             }
 
             [global::Android.Runtime.Register("setDialogHeight", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetDialogHeight_IHandler")]
@@ -184,8 +182,7 @@ namespace Com.Mobile.Auth.Gatewayauth
             static IntPtr n_SetDialogHeight_I(IntPtr jnienv, IntPtr native__this, int p0)
             {
                 global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-                IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetDialogHeight(p0));
-                return __ret;
+                return JNIEnv.ToLocalJniHandle(__this.SetDialogHeight(p0));
             }
 
             [global::Android.Runtime.Register("setDialogOffsetX", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetDialogOffsetX_IHandler")]
@@ -216,8 +213,7 @@ namespace Com.Mobile.Auth.Gatewayauth
             static IntPtr n_SetDialogOffsetX_I(IntPtr jnienv, IntPtr native__this, int p0)
             {
                 global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-                IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetDialogOffsetX(p0));
-                return __ret;
+                return JNIEnv.ToLocalJniHandle(__this.SetDialogOffsetX(p0));
             }
 
             [global::Android.Runtime.Register("setDialogOffsetY", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetDialogOffsetY_IHandler")]
@@ -248,8 +244,7 @@ namespace Com.Mobile.Auth.Gatewayauth
             static IntPtr n_SetDialogOffsetY_I(IntPtr jnienv, IntPtr native__this, int p0)
             {
                 global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-                IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetDialogOffsetY(p0));
-                return __ret;
+                return JNIEnv.ToLocalJniHandle(__this.SetDialogOffsetY(p0));
             }
 
             [global::Android.Runtime.Register("setDialogWidth", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetDialogWidth_IHandler")]
@@ -279,8 +274,7 @@ namespace Com.Mobile.Auth.Gatewayauth
             static IntPtr n_SetDialogWidth_I(IntPtr jnienv, IntPtr native__this, int p0)
             {
                 global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-                IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetDialogWidth(p0));
-                return __ret;
+                return JNIEnv.ToLocalJniHandle(__this.SetDialogWidth(p0));
             }
 
             [global::Android.Runtime.Register("setHiddenLoading", "(Z)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetHiddenLoading_ZHandler")]
@@ -310,8 +304,7 @@ namespace Com.Mobile.Auth.Gatewayauth
             static IntPtr n_SetHiddenLoading_Z(IntPtr jnienv, IntPtr native__this, bool p0)
             {
                 global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-                IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetHiddenLoading(p0));
-                return __ret;
+                return JNIEnv.ToLocalJniHandle(__this.SetHiddenLoading(p0));
             }
 
             [global::Android.Runtime.Register("setLightColor", "(Z)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetLightColor_ZHandler")]
@@ -341,8 +334,7 @@ namespace Com.Mobile.Auth.Gatewayauth
             static IntPtr n_SetLightColor_Z(IntPtr jnienv, IntPtr native__this, bool p0)
             {
                 global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-                IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetLightColor(p0));
-                return __ret;
+                return JNIEnv.ToLocalJniHandle(__this.SetLightColor(p0));
             }
 
             [global::Android.Runtime.Register("setLoadingBackgroundDrawable", "(Landroid/graphics/drawable/Drawable;)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetLoadingBackgroundDrawable_Landroid_graphics_drawable_Drawable_Handler")]

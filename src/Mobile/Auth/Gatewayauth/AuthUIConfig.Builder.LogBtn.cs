@@ -28,10 +28,9 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				// A Java null arrives as a zero handle and becomes a null p0, which is passed on
 				// to the override unchanged.
 				global::Android.Graphics.Drawables.StateListDrawable? p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.StateListDrawable> (native_p0, JniHandleOwnership.DoNotTransfer);
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnBgStateListDrawable (p0);
 				// Hands Java a new local reference that Java then owns; a null builder becomes a
 				// null Java reference.
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnBgStateListDrawable (p0));
 			}
 #pragma warning restore 0169
 
@@ -92,9 +91,8 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogBtnHeight_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnHeight (p0);
 				// A new local reference for Java; the managed builder itself is not handed over.
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnHeight (p0));
 			}
 #pragma warning restore 0169
 
@@ -127,8 +125,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogBtnLayoutGravity_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnLayoutGravity (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnLayoutGravity (p0));
 			}
 #pragma warning restore 0169
 
@@ -158,8 +155,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogBtnMarginLeftAndRight_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnMarginLeftAndRight (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnMarginLeftAndRight (p0));
 			}
 #pragma warning restore 0169
 
@@ -187,8 +183,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogBtnOffsetX_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnOffsetX (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnOffsetX (p0));
 			}
 #pragma warning restore 0169
 
@@ -216,8 +211,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogBtnOffsetY_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnOffsetY (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnOffsetY (p0));
 			}
 #pragma warning restore 0169
 
@@ -245,8 +239,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogBtnOffsetY_B_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnOffsetY_B (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnOffsetY_B (p0));
 			}
 #pragma warning restore 0169
 
@@ -282,8 +275,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				// Copies the Java string into a managed string, and a Java null becomes null. The
 				// reference itself stays owned by the JNI frame.
 				string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnText (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnText (p0));
 			}
 #pragma warning restore 0169
 
@@ -317,8 +309,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogBtnTextColor_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnTextColor (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnTextColor (p0));
 			}
 #pragma warning restore 0169
 
@@ -349,8 +340,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				// A Java null arrives as a zero handle and becomes a null p0. DoNotTransfer
 				// applies because the JNI frame owns the reference.
 				global::Android.Content.Res.ColorStateList? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Res.ColorStateList> (native_p0, JniHandleOwnership.DoNotTransfer);
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnTextColorStateList (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnTextColorStateList (p0));
 			}
 #pragma warning restore 0169
 
@@ -388,8 +378,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogBtnTextSize_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnTextSize (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnTextSize (p0));
 			}
 #pragma warning restore 0169, 0618
 
@@ -425,8 +414,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogBtnTextSizeDp_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnTextSizeDp (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnTextSizeDp (p0));
 			}
 #pragma warning restore 0169
 
@@ -457,8 +445,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogBtnToastHidden_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnToastHidden (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnToastHidden (p0));
 			}
 #pragma warning restore 0169
 
@@ -489,8 +476,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// A null typeface from Java reaches the override as null.
 				global::Android.Graphics.Typeface? p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (native_p0, JniHandleOwnership.DoNotTransfer);
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnTypeface (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnTypeface (p0));
 			}
 #pragma warning restore 0169
 
@@ -522,8 +508,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogBtnWidth_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogBtnWidth (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogBtnWidth (p0));
 			}
 #pragma warning restore 0169
 
@@ -551,8 +536,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			static IntPtr n_SetLogoHeight_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogoHeight (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogoHeight (p0));
 			}
 #pragma warning restore 0169
 
@@ -587,8 +571,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// The override's return value goes straight back to Java, so an override that
 				// returns null makes the Java caller receive null.
-				global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? __ret = __this.SetLogoHidden (p0);
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.SetLogoHidden (p0));
 			}
 #pragma warning restore 0169
 		}

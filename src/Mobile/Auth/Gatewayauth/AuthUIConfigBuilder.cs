@@ -169,8 +169,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyMargin_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyMargin(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyMargin(p0));
 		}
 
 		[Register ("setPrivacyMargin", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetPrivacyMargin_IHandler")]
@@ -197,8 +196,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyOffsetX_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyOffsetX(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyOffsetX(p0));
 		}
 
 		[Register ("setPrivacyOffsetX", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetPrivacyOffsetX_IHandler")]
@@ -223,8 +221,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyOffsetY_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyOffsetY(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyOffsetY(p0));
 		}
 
 		[Register ("setPrivacyOffsetY", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetPrivacyOffsetY_IHandler")]
@@ -249,8 +246,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyOffsetY_B_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyOffsetY_B(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyOffsetY_B(p0));
 		}
 
 		/// <summary>
@@ -279,8 +275,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyOneColor_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyOneColor(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyOneColor(p0));
 		}
 
 		[Register ("setPrivacyOneColor", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetPrivacyOneColor_IHandler")]
@@ -305,8 +300,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyOperatorColor_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyOperatorColor(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyOperatorColor(p0));
 		}
 
 		[Register ("setPrivacyOperatorColor", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetPrivacyOperatorColor_IHandler")]
@@ -331,8 +325,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyOperatorIndex_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyOperatorIndex(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyOperatorIndex(p0));
 		}
 
 		[Register ("setPrivacyOperatorIndex", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetPrivacyOperatorIndex_IHandler")]
@@ -357,8 +350,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyState_Z(IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyState(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyState(p0));
 		}
 
 		/// <summary>
@@ -387,8 +379,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyTextSize_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyTextSize(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyTextSize(p0));
 		}
 
 		/// <summary>
@@ -417,8 +408,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyTextSizeDp_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyTextSizeDp(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyTextSizeDp(p0));
 		}
 
 		[Register ("setPrivacyTextSizeDp", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetPrivacyTextSizeDp_IHandler")]
@@ -443,8 +433,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyThreeColor_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyThreeColor(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyThreeColor(p0));
 		}
 
 		[Register ("setPrivacyThreeColor", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetPrivacyThreeColor_IHandler")]
@@ -469,8 +458,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetPrivacyTwoColor_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetPrivacyTwoColor(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetPrivacyTwoColor(p0));
 		}
 
 		[Register ("setPrivacyTwoColor", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetPrivacyTwoColor_IHandler")]
@@ -528,8 +516,7 @@ partial class AuthUIConfig
 		static IntPtr n_SetProtocolGravity_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.SetProtocolGravity(p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle(__this.SetProtocolGravity(p0));
 		}
 	}
 }

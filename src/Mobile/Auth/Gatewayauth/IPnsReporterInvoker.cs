@@ -95,10 +95,9 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			return cb_setLoggerEnable_Z;
 		}
 
-		static void n_SetLoggerEnable_Z (IntPtr jnienv, IntPtr native__this, bool native_p0)
+		static void n_SetLoggerEnable_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.IPnsReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = native_p0;
 			__this.SetLoggerEnable (p0);
 		}
 #pragma warning restore 0169
@@ -149,10 +148,9 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			return cb_setUploadEnable_Z;
 		}
 
-		static void n_SetUploadEnable_Z (IntPtr jnienv, IntPtr native__this, bool native_p0)
+		static void n_SetUploadEnable_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.IPnsReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = native_p0;
 			__this.SetUploadEnable (p0);
 		}
 #pragma warning restore 0169

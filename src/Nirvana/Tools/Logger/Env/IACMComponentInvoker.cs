@@ -117,10 +117,9 @@ namespace Com.Nirvana.Tools.Logger.Env {
 			return cb_setUploadEnabled_Z;
 		}
 
-		static void n_SetUploadEnabled_Z (IntPtr jnienv, IntPtr native__this, bool native_p0)
+		static void n_SetUploadEnabled_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Nirvana.Tools.Logger.Env.IACMComponent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = native_p0;
 			__this.SetUploadEnabled (p0);
 		}
 #pragma warning restore 0169

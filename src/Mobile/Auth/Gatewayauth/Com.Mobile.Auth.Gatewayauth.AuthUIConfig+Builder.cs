@@ -150,7 +150,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 					// A null Drawable goes to Java as IntPtr.Zero, which Java sees as null.
 					// Otherwise the peer's own handle is passed, and no new reference is created
 					// here, so nothing needs deleting afterwards.
-					__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 					return GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {

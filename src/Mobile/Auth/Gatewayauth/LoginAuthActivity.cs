@@ -11,10 +11,10 @@ namespace Com.Mobile.Auth.Gatewayauth {
 	public class LoginAuthActivity : global::Android.App.Activity {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='LoginAuthActivity']/field[@name='EXIST']"
 		[global::Android.Runtime.Register ("EXIST")]
-		public const string Exist = (string) "exist";
+		public const string Exist = "exist";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='LoginAuthActivity']/field[@name='STOP_LOADING']"
 		[global::Android.Runtime.Register ("STOP_LOADING")]
-		public const string StopLoading = (string) "stop_loading";
+		public const string StopLoading = "stop_loading";
 
 		/// <summary>
 		/// Binds this managed type to the SDK activity class; the JNI path must match the Java

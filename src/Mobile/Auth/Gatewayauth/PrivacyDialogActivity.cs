@@ -254,7 +254,7 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// rebuilt.
 		/// </summary>
 		[global::Android.Runtime.Register ("EXIST")]
-		public const string Exist = (string) "exist";
+		public const string Exist = "exist";
 
 		static Delegate? cb_showLoadingDialog;
 #pragma warning restore 0169
@@ -283,6 +283,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		}
 
 		[global::Android.Runtime.Register ("STOP_LOADING")]
-		public const string StopLoading = (string) "stop_loading";
+		public const string StopLoading = "stop_loading";
 	}
 }

@@ -15,31 +15,31 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// values have flow and error names. Code that branches on a prefix relies on that split.
 		/// </summary>
 		[global::Android.Runtime.Register ("CODE_AUTHPAGE_ON_RESULT")]
-		public const string CodeAuthpageOnResult = (string) "600022";
+		public const string CodeAuthpageOnResult = "600022";
 
 		[global::Android.Runtime.Register ("CODE_AUTH_PRIVACY_CLOSE")]
-		public const string CodeAuthPrivacyClose = (string) "700007";
+		public const string CodeAuthPrivacyClose = "700007";
 
 		[global::Android.Runtime.Register ("CODE_BI_LIFE_BODY_VERIFY_READY_STARTING")]
-		public const string CodeBiLifeBodyVerifyReadyStarting = (string) "700005";
+		public const string CodeBiLifeBodyVerifyReadyStarting = "700005";
 
 		[global::Android.Runtime.Register ("CODE_CLICK_AUTH_PRIVACY_CONFIRM")]
-		public const string CodeClickAuthPrivacyConfirm = (string) "700008";
+		public const string CodeClickAuthPrivacyConfirm = "700008";
 
 		[global::Android.Runtime.Register ("CODE_CLICK_AUTH_PRIVACY_WEBURL")]
-		public const string CodeClickAuthPrivacyWeburl = (string) "700009";
+		public const string CodeClickAuthPrivacyWeburl = "700009";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_ANALYZE_SDK_BLACKLIST")]
-		public const string CodeErrorAnalyzeSdkBlacklist = (string) "600018";
+		public const string CodeErrorAnalyzeSdkBlacklist = "600018";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_ANALYZE_SDK_INFO")]
-		public const string CodeErrorAnalyzeSdkInfo = (string) "600017";
+		public const string CodeErrorAnalyzeSdkInfo = "600017";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_CALL_PRE_LOGIN_IN_AUTH_PAGE")]
-		public const string CodeErrorCallPreLoginInAuthPage = (string) "600026";
+		public const string CodeErrorCallPreLoginInAuthPage = "600026";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_CLIENT_TIMESTAMP")]
-		public const string CodeErrorClientTimestamp = (string) "600032";
+		public const string CodeErrorClientTimestamp = "600032";
 
 		/// <summary>
 		/// This obsolete constant has the same value, 600025, as CodeErrorInvalidParam. A received
@@ -47,101 +47,101 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// </summary>
 		[Obsolete ("deprecated")]
 		[global::Android.Runtime.Register ("CODE_ERROR_ENV_CHECK_FAIL")]
-		public const string CodeErrorEnvCheckFail = (string) "600025";
+		public const string CodeErrorEnvCheckFail = "600025";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_ENV_CHECK_SUCCESS")]
-		public const string CodeErrorEnvCheckSuccess = (string) "600024";
+		public const string CodeErrorEnvCheckSuccess = "600024";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_FEATURE_INVALID")]
-		public const string CodeErrorFeatureInvalid = (string) "600033";
+		public const string CodeErrorFeatureInvalid = "600033";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_FUNCTION_DEMOTE")]
-		public const string CodeErrorFunctionDemote = (string) "600013";
+		public const string CodeErrorFunctionDemote = "600013";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_FUNCTION_LIMIT")]
-		public const string CodeErrorFunctionLimit = (string) "600014";
+		public const string CodeErrorFunctionLimit = "600014";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_FUNCTION_TIME_OUT")]
-		public const string CodeErrorFunctionTimeOut = (string) "600015";
+		public const string CodeErrorFunctionTimeOut = "600015";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_GET_CONFIG_FAIL")]
-		public const string CodeErrorGetConfigFail = (string) "600004";
+		public const string CodeErrorGetConfigFail = "600004";
 
 		/// <summary>
 		/// This shares 600025 with the obsolete CodeErrorEnvCheckFail. Unlike that code, it has a
 		/// matching message, MsgErrorInvalidParam.
 		/// </summary>
 		[global::Android.Runtime.Register ("CODE_ERROR_INVALID_PARAM")]
-		public const string CodeErrorInvalidParam = (string) "600025";
+		public const string CodeErrorInvalidParam = "600025";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_LOAD_CUSTOM_VIEWS")]
-		public const string CodeErrorLoadCustomViews = (string) "600023";
+		public const string CodeErrorLoadCustomViews = "600023";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_NETWORK")]
-		public const string CodeErrorNetwork = (string) "600031";
+		public const string CodeErrorNetwork = "600031";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_NET_SIM_CHANGE")]
-		public const string CodeErrorNetSimChange = (string) "600021";
+		public const string CodeErrorNetSimChange = "600021";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_NO_MOBILE_NETWORK_FAIL")]
-		public const string CodeErrorNoMobileNetworkFail = (string) "600008";
+		public const string CodeErrorNoMobileNetworkFail = "600008";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_NO_PERMISSION_FAIL")]
-		public const string CodeErrorNoPermissionFail = (string) "600006";
+		public const string CodeErrorNoPermissionFail = "600006";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_NO_SIM_FAIL")]
-		public const string CodeErrorNoSimFail = (string) "600007";
+		public const string CodeErrorNoSimFail = "600007";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_OPERATOR_UNKNOWN_FAIL")]
-		public const string CodeErrorOperatorUnknownFail = (string) "600009";
+		public const string CodeErrorOperatorUnknownFail = "600009";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_OUT_OF_SERVICE")]
-		public const string CodeErrorOutOfService = (string) "600036";
+		public const string CodeErrorOutOfService = "600036";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_PHONE_UNSAFE_FAIL")]
-		public const string CodeErrorPhoneUnsafeFail = (string) "600005";
+		public const string CodeErrorPhoneUnsafeFail = "600005";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_SDK_INFO_INVALID")]
-		public const string CodeErrorSdkInfoInvalid = (string) "600034";
+		public const string CodeErrorSdkInfoInvalid = "600034";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_START_AUTHPAGE_FAIL")]
-		public const string CodeErrorStartAuthpageFail = (string) "600002";
+		public const string CodeErrorStartAuthpageFail = "600002";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_STAT_BUSY")]
-		public const string CodeErrorStatBusy = (string) "600035";
+		public const string CodeErrorStatBusy = "600035";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_UNKNOWN_FAIL")]
-		public const string CodeErrorUnknownFail = (string) "600010";
+		public const string CodeErrorUnknownFail = "600010";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_USER_CANCEL")]
-		public const string CodeErrorUserCancel = (string) "700000";
+		public const string CodeErrorUserCancel = "700000";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_USER_CHECKBOX")]
-		public const string CodeErrorUserCheckbox = (string) "700003";
+		public const string CodeErrorUserCheckbox = "700003";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_USER_CONTROL_CANCEL_BYBTN")]
-		public const string CodeErrorUserControlCancelBybtn = (string) "700010";
+		public const string CodeErrorUserControlCancelBybtn = "700010";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_USER_CONTROL_CANCEL_BYKEY")]
-		public const string CodeErrorUserControlCancelBykey = (string) "700011";
+		public const string CodeErrorUserControlCancelBykey = "700011";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_USER_LOGIN_BTN")]
-		public const string CodeErrorUserLoginBtn = (string) "700002";
+		public const string CodeErrorUserLoginBtn = "700002";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_USER_PROTOCOL_CONTROL")]
-		public const string CodeErrorUserProtocolControl = (string) "700004";
+		public const string CodeErrorUserProtocolControl = "700004";
 
 		[global::Android.Runtime.Register ("CODE_ERROR_USER_SWITCH")]
-		public const string CodeErrorUserSwitch = (string) "700001";
+		public const string CodeErrorUserSwitch = "700001";
 
 		[global::Android.Runtime.Register ("CODE_FAILED")]
-		public const string CodeFailed = (string) "600030";
+		public const string CodeFailed = "600030";
 
 		[global::Android.Runtime.Register ("CODE_GET_MASK_FAIL")]
-		public const string CodeGetMaskFail = (string) "600012";
+		public const string CodeGetMaskFail = "600012";
 
 		[global::Android.Runtime.Register ("CODE_GET_TOKEN_FAIL")]
-		public const string CodeGetTokenFail = (string) "600011";
+		public const string CodeGetTokenFail = "600011";
 
 		/// <summary>
 		/// This equals CodeSuccess ("600000"). One received code therefore matches two constants,
@@ -149,56 +149,56 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// </summary>
 		[Obsolete ("deprecated")]
 		[global::Android.Runtime.Register ("CODE_GET_TOKEN_SUCCESS")]
-		public const string CodeGetTokenSuccess = (string) "600000";
+		public const string CodeGetTokenSuccess = "600000";
 
 		/// <summary>
 		/// 300001 lies outside both the 600xxx and 700xxx groups. Prefix checks will not place it
 		/// in either.
 		/// </summary>
 		[global::Android.Runtime.Register ("CODE_INNER_TOP_REQUEST_FAILED")]
-		public const string CodeInnerTopRequestFailed = (string) "300001";
+		public const string CodeInnerTopRequestFailed = "300001";
 
 		[global::Android.Runtime.Register ("CODE_START_AUTHPAGE_SUCCESS")]
-		public const string CodeStartAuthpageSuccess = (string) "600001";
+		public const string CodeStartAuthpageSuccess = "600001";
 
 		[global::Android.Runtime.Register ("CODE_START_AUTH_PRIVACY")]
-		public const string CodeStartAuthPrivacy = (string) "700006";
+		public const string CodeStartAuthPrivacy = "700006";
 
 		[global::Android.Runtime.Register ("CODE_SUCCESS")]
-		public const string CodeSuccess = (string) "600000";
+		public const string CodeSuccess = "600000";
 
 		/// <summary>
 		/// This is a single digit, unlike the six-digit codes. Parsing or length checks that assume
 		/// the six-digit form will reject it.
 		/// </summary>
 		[global::Android.Runtime.Register ("CUCC_CODE_ERROR")]
-		public const string CuccCodeError = (string) "1";
+		public const string CuccCodeError = "1";
 
 		/// <summary>
 		/// The Cucc messages have no six-digit code of their own; only CuccCodeError ("1") shares
 		/// their prefix.
 		/// </summary>
 		[global::Android.Runtime.Register ("CUCC_MSG_ERROR_MOBILE_ERROR")]
-		public const string CuccMsgErrorMobileError = (string) "移动网络未开启";
+		public const string CuccMsgErrorMobileError = "移动网络未开启";
 
 		[global::Android.Runtime.Register ("CUCC_MSG_ERROR_NET_ERROR")]
-		public const string CuccMsgErrorNetError = (string) "获取鉴权信息失败";
+		public const string CuccMsgErrorNetError = "获取鉴权信息失败";
 
 		/// <summary>
 		/// This has the same text as MsgErrorFunctionTimeOut. Message text alone cannot tell the
 		/// two sources apart.
 		/// </summary>
 		[global::Android.Runtime.Register ("CUCC_MSG_ERROR_TIME_OUT")]
-		public const string CuccMsgErrorTimeOut = (string) "请求超时";
+		public const string CuccMsgErrorTimeOut = "请求超时";
 
 		[global::Android.Runtime.Register ("MSG_AUTHPAGE_ON_RESULT")]
-		public const string MsgAuthpageOnResult = (string) "授权页收到onActivityResult";
+		public const string MsgAuthpageOnResult = "授权页收到onActivityResult";
 
 		[global::Android.Runtime.Register ("MSG_AUTH_PRIVACY_CLOSE")]
-		public const string MsgAuthPrivacyClose = (string) "隐私协议二次弹窗关闭";
+		public const string MsgAuthPrivacyClose = "隐私协议二次弹窗关闭";
 
 		[global::Android.Runtime.Register ("MSG_BI_LIFE_BODY_VERIFY_READY_STARTING")]
-		public const string MsgBiLifeBodyVerifyReadyStarting = (string) "活体认证页面准备启动";
+		public const string MsgBiLifeBodyVerifyReadyStarting = "活体认证页面准备启动";
 
 		/// <summary>
 		/// This obsolete message has no CODE_ field with a matching name. Lookups that pair fields
@@ -206,130 +206,130 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// </summary>
 		[Obsolete ("deprecated")]
 		[global::Android.Runtime.Register ("MSG_CHECK_ENV_PARAM_ERROR")]
-		public const string MsgCheckEnvParamError = (string) "终端检测参数错误";
+		public const string MsgCheckEnvParamError = "终端检测参数错误";
 
 		[global::Android.Runtime.Register ("MSG_CLICK_AUTH_PRIVACY_CONFIRM")]
-		public const string MsgClickAuthPrivacyConfirm = (string) "隐私协议二次弹窗同意并继续";
+		public const string MsgClickAuthPrivacyConfirm = "隐私协议二次弹窗同意并继续";
 
 		[global::Android.Runtime.Register ("MSG_CLICK_AUTH_PRIVACY_WEBURL")]
-		public const string MsgClickAuthPrivacyWeburl = (string) "隐私协议二次弹窗点击协议富文本文字";
+		public const string MsgClickAuthPrivacyWeburl = "隐私协议二次弹窗点击协议富文本文字";
 
 		/// <summary>
 		/// The Java name ends in _INFO, while its code field is CODE_ERROR_ANALYZE_SDK_BLACKLIST.
 		/// Pairing by identical suffix misses this pair.
 		/// </summary>
 		[global::Android.Runtime.Register ("MSG_ERROR_ANALYZE_SDK_BLACKLIST_INFO")]
-		public const string MsgErrorAnalyzeSdkBlacklistInfo = (string) "当前号码已被运营商管控，暂时无法使用该功能，请尝试其他方式";
+		public const string MsgErrorAnalyzeSdkBlacklistInfo = "当前号码已被运营商管控，暂时无法使用该功能，请尝试其他方式";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_ANALYZE_SDK_INFO")]
-		public const string MsgErrorAnalyzeSdkInfo = (string) "AppID Secret解析失败";
+		public const string MsgErrorAnalyzeSdkInfo = "AppID Secret解析失败";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_CALL_PRE_LOGIN_IN_AUTH_PAGE")]
-		public const string MsgErrorCallPreLoginInAuthPage = (string) "授权页已加载时不允许调用加速或预取号接口";
+		public const string MsgErrorCallPreLoginInAuthPage = "授权页已加载时不允许调用加速或预取号接口";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_CLIENT_TIMESTAMP")]
-		public const string MsgErrorClientTimestamp = (string) "客户端设备时间错误";
+		public const string MsgErrorClientTimestamp = "客户端设备时间错误";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_ENV_CHECK_SUCCESS")]
-		public const string MsgErrorEnvCheckSuccess = (string) "终端支持认证";
+		public const string MsgErrorEnvCheckSuccess = "终端支持认证";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_FEATURE_INVALID")]
-		public const string MsgErrorFeatureInvalid = (string) "功能未开通";
+		public const string MsgErrorFeatureInvalid = "功能未开通";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_FUNCTION_DEMOTE")]
-		public const string MsgErrorFunctionDemote = (string) "系统维护，功能不可用";
+		public const string MsgErrorFunctionDemote = "系统维护，功能不可用";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_FUNCTION_LIMIT")]
-		public const string MsgErrorFunctionLimit = (string) "该功能已达最大调用次数";
+		public const string MsgErrorFunctionLimit = "该功能已达最大调用次数";
 
 		/// <summary>
 		/// This text is identical to CuccMsgErrorTimeOut.
 		/// </summary>
 		[global::Android.Runtime.Register ("MSG_ERROR_FUNCTION_TIME_OUT")]
-		public const string MsgErrorFunctionTimeOut = (string) "请求超时";
+		public const string MsgErrorFunctionTimeOut = "请求超时";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_GET_CONFIG_FAIL")]
-		public const string MsgErrorGetConfigFail = (string) "获取运营商配置信息失败";
+		public const string MsgErrorGetConfigFail = "获取运营商配置信息失败";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_INVALID_PARAM")]
-		public const string MsgErrorInvalidParam = (string) "参数错误";
+		public const string MsgErrorInvalidParam = "参数错误";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_LOAD_CUSTOM_VIEWS")]
-		public const string MsgErrorLoadCustomViews = (string) "加载自定义控件异常";
+		public const string MsgErrorLoadCustomViews = "加载自定义控件异常";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_NETWORK")]
-		public const string MsgErrorNetwork = (string) "网络错误";
+		public const string MsgErrorNetwork = "网络错误";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_NET_SIM_CHANGE")]
-		public const string MsgErrorNetSimChange = (string) "用户已切换上网卡";
+		public const string MsgErrorNetSimChange = "用户已切换上网卡";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_NO_MOBILE_NETWORK_FAIL")]
-		public const string MsgErrorNoMobileNetworkFail = (string) "蜂窝网络未开启";
+		public const string MsgErrorNoMobileNetworkFail = "蜂窝网络未开启";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_NO_PERMISSION_FAIL")]
-		public const string MsgErrorNoPermissionFail = (string) "read phone state 权限未授权";
+		public const string MsgErrorNoPermissionFail = "read phone state 权限未授权";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_NO_SIM_FAIL")]
-		public const string MsgErrorNoSimFail = (string) "SIM卡无法检测";
+		public const string MsgErrorNoSimFail = "SIM卡无法检测";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_OPERATOR_UNKNOWN_FAIL")]
-		public const string MsgErrorOperatorUnknownFail = (string) "无法判运营商";
+		public const string MsgErrorOperatorUnknownFail = "无法判运营商";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_OUT_OF_SERVICE")]
-		public const string MsgErrorOutOfService = (string) "业务停机";
+		public const string MsgErrorOutOfService = "业务停机";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_PHONE_UNSAFE_FAIL")]
-		public const string MsgErrorPhoneUnsafeFail = (string) "手机终端不安全";
+		public const string MsgErrorPhoneUnsafeFail = "手机终端不安全";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_SDK_INFO_INVALID")]
-		public const string MsgErrorSdkInfoInvalid = (string) "不合法的SDK密钥";
+		public const string MsgErrorSdkInfoInvalid = "不合法的SDK密钥";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_START_AUTHPAGE_FAIL")]
-		public const string MsgErrorStartAuthpageFail = (string) "唤起授权页失败";
+		public const string MsgErrorStartAuthpageFail = "唤起授权页失败";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_STAT_BUSY")]
-		public const string MsgErrorStatBusy = (string) "状态繁忙";
+		public const string MsgErrorStatBusy = "状态繁忙";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_UNKNOWN_FAIL")]
-		public const string MsgErrorUnknownFail = (string) "未知异常";
+		public const string MsgErrorUnknownFail = "未知异常";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_USER_CANCEL")]
-		public const string MsgErrorUserCancel = (string) "用户取消操作";
+		public const string MsgErrorUserCancel = "用户取消操作";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_USER_CHECKBOX")]
-		public const string MsgErrorUserCheckbox = (string) "点击check box事件";
+		public const string MsgErrorUserCheckbox = "点击check box事件";
 
 		/// <summary>
 		/// This text is identical to MsgErrorUserControlCancelBykey, so only the codes 700010 and
 		/// 700011 distinguish cancel-by-button from cancel-by-key.
 		/// </summary>
 		[global::Android.Runtime.Register ("MSG_ERROR_USER_CONTROL_CANCEL_BYBTN")]
-		public const string MsgErrorUserControlCancelBybtn = (string) "用户自己控制取消操作";
+		public const string MsgErrorUserControlCancelBybtn = "用户自己控制取消操作";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_USER_CONTROL_CANCEL_BYKEY")]
-		public const string MsgErrorUserControlCancelBykey = (string) "用户自己控制取消操作";
+		public const string MsgErrorUserControlCancelBykey = "用户自己控制取消操作";
 
 		/// <summary>
 		/// The Java name ends in _NO_CHECK, while the matching code is CODE_ERROR_USER_LOGIN_BTN.
 		/// Name-based pairing breaks here as well.
 		/// </summary>
 		[global::Android.Runtime.Register ("MSG_ERROR_USER_LOGIN_BTN_NO_CHECK")]
-		public const string MsgErrorUserLoginBtnNoCheck = (string) "点击登录按钮事件";
+		public const string MsgErrorUserLoginBtnNoCheck = "点击登录按钮事件";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_USER_PROTOCOL_CONTROL")]
-		public const string MsgErrorUserProtocolControl = (string) "点击协议富文本文字事件";
+		public const string MsgErrorUserProtocolControl = "点击协议富文本文字事件";
 
 		[global::Android.Runtime.Register ("MSG_ERROR_USER_SWITCH")]
-		public const string MsgErrorUserSwitch = (string) "用户切换其他登录方式";
+		public const string MsgErrorUserSwitch = "用户切换其他登录方式";
 
 		[global::Android.Runtime.Register ("MSG_FAILED")]
-		public const string MsgFailed = (string) "失败";
+		public const string MsgFailed = "失败";
 
 		[global::Android.Runtime.Register ("MSG_GET_MASK_FAIL")]
-		public const string MsgGetMaskFail = (string) "预取号失败";
+		public const string MsgGetMaskFail = "预取号失败";
 
 		[global::Android.Runtime.Register ("MSG_GET_TOKEN_FAIL")]
-		public const string MsgGetTokenFail = (string) "获取token失败";
+		public const string MsgGetTokenFail = "获取token失败";
 
 		/// <summary>
 		/// This is obsolete, and for code 600000 MsgSuccess gives different text. Mapping a code to
@@ -337,19 +337,19 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		/// </summary>
 		[Obsolete ("deprecated")]
 		[global::Android.Runtime.Register ("MSG_GET_TOKEN_SUCCESS")]
-		public const string MsgGetTokenSuccess = (string) "获取token成功";
+		public const string MsgGetTokenSuccess = "获取token成功";
 
 		[global::Android.Runtime.Register ("MSG_INNER_TOP_REQUEST_FAILED")]
-		public const string MsgInnerTopRequestFailed = (string) "网关请求失败";
+		public const string MsgInnerTopRequestFailed = "网关请求失败";
 
 		[global::Android.Runtime.Register ("MSG_START_AUTHPAGE_SUCCESS")]
-		public const string MsgStartAuthpageSuccess = (string) "唤起授权页成功";
+		public const string MsgStartAuthpageSuccess = "唤起授权页成功";
 
 		[global::Android.Runtime.Register ("MSG_START_AUTH_PRIVACY")]
-		public const string MsgStartAuthPrivacy = (string) "点击一键登录拉起授权页二次弹窗";
+		public const string MsgStartAuthPrivacy = "点击一键登录拉起授权页二次弹窗";
 
 		[global::Android.Runtime.Register ("MSG_SUCCESS")]
-		public const string MsgSuccess = (string) "成功";
+		public const string MsgSuccess = "成功";
 
 		/// <summary>
 		/// The constants above need no JNI calls. This table serves only the handle and the

@@ -147,8 +147,8 @@ namespace Android.Runtime
 
 		/// <summary>
 		/// A call of the JNI function at <paramref name="index"/> in the table's Call&lt;Type&gt;MethodA
-		/// form: index for a virtual call, index + 27 ... for the Nonvirtual and Static families, as the
-		/// caller gives it. The receiver is an object, or a class for a static call.
+		/// form: index for a virtual call, index + 30 for the Nonvirtual family and index + 80 for the
+		/// Static one, as the caller gives it. The receiver is an object, or a class for a static call.
 		/// </summary>
 		internal static T Call<T> (int index, IntPtr receiver, IntPtr @class, IntPtr method, JValue* args) where T : unmanaged
 		{

@@ -21,8 +21,7 @@ namespace Java.Lang
 		/// </summary>
 		public unsafe Object ()
 		{
-			var r = object_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (object_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
 			object_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -94,8 +93,7 @@ namespace Java.Lang
 			get {
 				if (handle == IntPtr.Zero)
 					return base.Message;
-				var r = _members.InstanceMethods.InvokeVirtualObjectMethod ("getMessage.()Ljava/lang/String;", this, null);
-				return JNIEnv.GetString (r.Handle, JniHandleOwnership.TransferLocalRef) ?? "";
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getMessage.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef) ?? "";
 			}
 		}
 

@@ -64,9 +64,9 @@ namespace Android.Runtime
 			foreach (var m in type.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) {
 				if (!m.IsVirtual || Peers.IsBound (m.DeclaringType!))
 					continue;
-				var b = m.GetBaseDefinition ();
-				if (b != m && Peers.IsBound (b.DeclaringType!))
-					Add (Reg (b), b.DeclaringType!);
+				var baseMethod = m.GetBaseDefinition ();
+				if (baseMethod != m && Peers.IsBound (baseMethod.DeclaringType!))
+					Add (Reg (baseMethod), baseMethod.DeclaringType!);
 			}
 			foreach (var i in interfaces)
 				foreach (var m in i.GetMethods ())
@@ -82,8 +82,8 @@ namespace Android.Runtime
 			if (interfaces.Count > 0)
 				src.Append (" implements ").Append (string.Join (", ", interfaces.Select (i => JavaName (Reg (i)!.Name))));
 			src.Append (" {\n");
-			foreach (var c in bound.GetConstructors (All).Select (Reg).Where (r => r?.Signature != null).Select (r => r!.Signature!).Distinct ()) {
-				var (ps, _) = Parse (c);
+			foreach (var signature in bound.GetConstructors (All).Select (Reg).Where (r => r?.Signature != null).Select (r => r!.Signature!).Distinct ()) {
+				var (ps, _) = Parse (signature);
 				src.Append ("  public ").Append (java.Substring (dot + 1)).Append (" (").Append (Params (ps)).Append (") { super (")
 					.Append (string.Join (", ", ps.Select ((_, i) => "p" + i))).Append ("); }\n");
 			}
@@ -110,13 +110,13 @@ namespace Android.Runtime
 			return @class;
 		}
 
-		static IntPtr helper, compile;
+		static IntPtr compilerClass, compileMethod;
 
 		static IntPtr Compile (string name, string source)
 		{
-			if (helper == IntPtr.Zero) {
-				helper = JNIEnv.ToGlobal (JNIEnv.FindClass ("mono/android/CallableWrappers"));
-				compile = JNIEnv.GetStaticMethodID (helper, "compile", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Class;");
+			if (compilerClass == IntPtr.Zero) {
+				compilerClass = JNIEnv.ToGlobal (JNIEnv.FindClass ("mono/android/CallableWrappers"));
+				compileMethod = JNIEnv.GetStaticMethodID (compilerClass, "compile", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Class;");
 			}
 			var args = stackalloc JValue [2];
 			var n = JNIEnv.NewString (name);
@@ -124,7 +124,7 @@ namespace Android.Runtime
 			args [0] = new JValue (n);
 			args [1] = new JValue (s);
 			try {
-				return JNIEnv.ToGlobal (JNIEnv.CallStaticObjectMethod (helper, compile, args));
+				return JNIEnv.ToGlobal (JNIEnv.CallStaticObjectMethod (compilerClass, compileMethod, args));
 			} finally {
 				JNIEnv.DeleteLocalRef (n);
 				JNIEnv.DeleteLocalRef (s);

@@ -11,7 +11,7 @@ namespace Android.Runtime
 {
 	public class JavaCollection<T> : Java.Lang.Object, ICollection<T>
 	{
-		static readonly JniPeerMembers collection = new XAPeerMembers ("java/util/Collection", typeof (JavaCollection<T>));
+		static readonly JniPeerMembers collection_members = new XAPeerMembers ("java/util/Collection", typeof (JavaCollection<T>));
 
 		public JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
@@ -34,13 +34,13 @@ namespace Android.Runtime
 
 		unsafe bool CallWithItem (string encoded, T item) => WithJava (item, local => {
 			var arg = new JniArgumentValue (local);
-			return collection.InstanceMethods.InvokeVirtualBooleanMethod (encoded, this, &arg);
+			return collection_members.InstanceMethods.InvokeVirtualBooleanMethod (encoded, this, &arg);
 		});
 
-		public unsafe int Count => collection.InstanceMethods.InvokeVirtualInt32Method ("size.()I", this, null);
+		public unsafe int Count => collection_members.InstanceMethods.InvokeVirtualInt32Method ("size.()I", this, null);
 		public bool IsReadOnly => false;
 		public void Add (T item) => CallWithItem ("add.(Ljava/lang/Object;)Z", item);
-		public unsafe void Clear () => collection.InstanceMethods.InvokeVirtualVoidMethod ("clear.()V", this, null);
+		public unsafe void Clear () => collection_members.InstanceMethods.InvokeVirtualVoidMethod ("clear.()V", this, null);
 		public bool Contains (T item) => CallWithItem ("contains.(Ljava/lang/Object;)Z", item);
 		public bool Remove (T item) => CallWithItem ("remove.(Ljava/lang/Object;)Z", item);
 
@@ -50,7 +50,7 @@ namespace Android.Runtime
 				array [arrayIndex++] = item;
 		}
 
-		unsafe IntPtr ToArray () => collection.InstanceMethods.InvokeVirtualObjectMethod ("toArray.()[Ljava/lang/Object;", this, null).Handle;
+		unsafe IntPtr ToArray () => collection_members.InstanceMethods.InvokeVirtualObjectMethod ("toArray.()[Ljava/lang/Object;", this, null).Handle;
 
 		public IEnumerator<T> GetEnumerator ()
 		{
@@ -104,41 +104,41 @@ namespace Android.Runtime
 
 	public class JavaList<T> : JavaCollection<T>, IList<T>
 	{
-		static readonly JniPeerMembers list = new XAPeerMembers ("java/util/List", typeof (JavaList<T>));
+		static readonly JniPeerMembers list_members = new XAPeerMembers ("java/util/List", typeof (JavaList<T>));
 
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public unsafe T this [int index] {
 			get {
 				var arg = new JniArgumentValue (index);
-				return FromJava (list.InstanceMethods.InvokeVirtualObjectMethod ("get.(I)Ljava/lang/Object;", this, &arg).Handle);
+				return FromJava (list_members.InstanceMethods.InvokeVirtualObjectMethod ("get.(I)Ljava/lang/Object;", this, &arg).Handle);
 			}
 			set => WithJava (value, local => {
 				var args = stackalloc JniArgumentValue [2];
 				args [0] = new JniArgumentValue (index);
 				args [1] = new JniArgumentValue (local);
-				JNIEnv.DeleteLocalRef (list.InstanceMethods.InvokeVirtualObjectMethod ("set.(ILjava/lang/Object;)Ljava/lang/Object;", this, args).Handle);
+				JNIEnv.DeleteLocalRef (list_members.InstanceMethods.InvokeVirtualObjectMethod ("set.(ILjava/lang/Object;)Ljava/lang/Object;", this, args).Handle);
 				return 0;
 			});
 		}
 
 		public unsafe int IndexOf (T item) => WithJava (item, local => {
 			var arg = new JniArgumentValue (local);
-			return list.InstanceMethods.InvokeVirtualInt32Method ("indexOf.(Ljava/lang/Object;)I", this, &arg);
+			return list_members.InstanceMethods.InvokeVirtualInt32Method ("indexOf.(Ljava/lang/Object;)I", this, &arg);
 		});
 
 		public unsafe void Insert (int index, T item) => WithJava (item, local => {
 			var args = stackalloc JniArgumentValue [2];
 			args [0] = new JniArgumentValue (index);
 			args [1] = new JniArgumentValue (local);
-			list.InstanceMethods.InvokeVirtualVoidMethod ("add.(ILjava/lang/Object;)V", this, args);
+			list_members.InstanceMethods.InvokeVirtualVoidMethod ("add.(ILjava/lang/Object;)V", this, args);
 			return 0;
 		});
 
 		public unsafe void RemoveAt (int index)
 		{
 			var arg = new JniArgumentValue (index);
-			JNIEnv.DeleteLocalRef (list.InstanceMethods.InvokeVirtualObjectMethod ("remove.(I)Ljava/lang/Object;", this, &arg).Handle);
+			JNIEnv.DeleteLocalRef (list_members.InstanceMethods.InvokeVirtualObjectMethod ("remove.(I)Ljava/lang/Object;", this, &arg).Handle);
 		}
 
 		public static new IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)

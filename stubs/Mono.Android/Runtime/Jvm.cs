@@ -92,16 +92,16 @@ namespace Android.Runtime
 				"-Xrs",
 				"-Xss4m",
 			};
-			var native = new IntPtr [options.Length];
+			var optionStrings = new IntPtr [options.Length];
 			var opts = stackalloc JavaVMOption [options.Length];
 			for (int i = 0; i < options.Length; i++) {
-				native [i] = Marshal.StringToCoTaskMemUTF8 (options [i]);
-				opts [i] = new JavaVMOption { optionString = native [i] };
+				optionStrings [i] = Marshal.StringToCoTaskMemUTF8 (options [i]);
+				opts [i] = new JavaVMOption { optionString = optionStrings [i] };
 			}
 			var args = new JavaVMInitArgs { version = JNI_VERSION_1_8, nOptions = options.Length, options = opts, ignoreUnrecognized = 0 };
 			IntPtr newVm, newEnv;
 			int rc = create (&newVm, &newEnv, &args);
-			foreach (var p in native)
+			foreach (var p in optionStrings)
 				Marshal.FreeCoTaskMem (p);
 			if (rc != 0)
 				throw new InvalidOperationException ($"JNI_CreateJavaVM failed ({rc}) with {lib}");

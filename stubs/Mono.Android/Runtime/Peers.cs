@@ -137,8 +137,8 @@ namespace Android.Runtime
 
 		static Type? Invoker (Type type)
 		{
-			var named = type.GetCustomAttribute<RegisterAttribute> (false)?.Connector;
-			return (string.IsNullOrEmpty (named) ? null : type.Assembly.GetType (named.Replace ('/', '+')))
+			var invokerName = type.GetCustomAttribute<RegisterAttribute> (false)?.Connector;
+			return (string.IsNullOrEmpty (invokerName) ? null : type.Assembly.GetType (invokerName.Replace ('/', '+')))
 				?? type.Assembly.GetType (type.FullName + "Invoker");
 		}
 

@@ -36,7 +36,7 @@ public final class CallableWrappers extends ClassLoader {
 
     public static synchronized Class<?> compile(String name, String source) throws Exception {
         JavaCompiler compiler = ToolProvider.getSystemJavaCompiler();
-        Map<String, ByteArrayOutputStream> out = new HashMap<>();
+        Map<String, ByteArrayOutputStream> classOutputs = new HashMap<>();
         JavaFileManager files = new ForwardingJavaFileManager<JavaFileManager>(compiler.getStandardFileManager(null, null, null)) {
             @Override
             public JavaFileObject getJavaFileForOutput(Location location, String className, JavaFileObject.Kind kind, FileObject sibling) {
@@ -44,7 +44,7 @@ public final class CallableWrappers extends ClassLoader {
                     @Override
                     public OutputStream openOutputStream() {
                         ByteArrayOutputStream bytes = new ByteArrayOutputStream();
-                        out.put(className, bytes);
+                        classOutputs.put(className, bytes);
                         return bytes;
                     }
                 };
@@ -60,7 +60,7 @@ public final class CallableWrappers extends ClassLoader {
         List<String> options = List.of("-classpath", System.getProperty("java.class.path"), "-proc:none", "-nowarn");
         if (!compiler.getTask(errors, files, null, options, null, List.of(unit)).call())
             throw new IllegalStateException("callable wrapper " + name + " does not compile:\n" + errors + "\n" + source);
-        for (Map.Entry<String, ByteArrayOutputStream> e : out.entrySet())
+        for (Map.Entry<String, ByteArrayOutputStream> e : classOutputs.entrySet())
             loader.compiled.put(e.getKey(), e.getValue().toByteArray());
         return loader.loadClass(name);
     }

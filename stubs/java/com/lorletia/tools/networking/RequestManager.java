@@ -112,24 +112,24 @@ public class RequestManager {
             URL url = new URL(address);
             if (!url.getProtocol().equals("http") || !onThisMachine(url.getHost()))
                 return ResultMsg.failure("not an http address on this machine: " + address);
-            HttpURLConnection c = (HttpURLConnection) url.openConnection(Proxy.NO_PROXY);
-            c.setInstanceFollowRedirects(false);
-            c.setConnectTimeout(connectTime);
-            c.setReadTimeout(readTime);
-            c.setRequestMethod(method);
+            HttpURLConnection connection = (HttpURLConnection) url.openConnection(Proxy.NO_PROXY);
+            connection.setInstanceFollowRedirects(false);
+            connection.setConnectTimeout(connectTime);
+            connection.setReadTimeout(readTime);
+            connection.setRequestMethod(method);
             if (!method.equals("GET")) {
                 byte[] body = (type == 0 ? form : json.toString()).getBytes(StandardCharsets.UTF_8);
-                c.setDoOutput(true);
-                c.setRequestProperty("Content-Type", type == 0 ? "application/x-www-form-urlencoded" : "application/json");
-                try (OutputStream out = c.getOutputStream()) {
+                connection.setDoOutput(true);
+                connection.setRequestProperty("Content-Type", type == 0 ? "application/x-www-form-urlencoded" : "application/json");
+                try (OutputStream out = connection.getOutputStream()) {
                     out.write(body);
                 }
             }
-            int code = c.getResponseCode();
-            InputStream in = code >= 400 ? c.getErrorStream() : c.getInputStream();
+            int code = connection.getResponseCode();
+            InputStream in = code >= 400 ? connection.getErrorStream() : connection.getInputStream();
             String text = in == null ? "" : new String(in.readAllBytes(), StandardCharsets.UTF_8);
-            String reason = c.getResponseMessage();
-            c.disconnect();
+            String reason = connection.getResponseMessage();
+            connection.disconnect();
             return new ResultMsg(code, text, reason);
         } catch (Exception e) {
             return ResultMsg.failure(e.toString());

@@ -491,11 +491,11 @@ public class AuthUIConfig implements Serializable, Cloneable {
     public void setProtocolThreeURL(String v) { protocolThreeURL = v; }
 
     public static class Builder {
-        private final AuthUIConfig c = new AuthUIConfig();
+        private final AuthUIConfig config = new AuthUIConfig();
 
         public AuthUIConfig create() {
             try {
-                return (AuthUIConfig) c.clone();
+                return (AuthUIConfig) config.clone();
             } catch (CloneNotSupportedException e) {
                 throw new AssertionError(e);
             }
@@ -504,209 +504,209 @@ public class AuthUIConfig implements Serializable, Cloneable {
         /** The spec of a size in a mode (DP_MODE or SP_MODE). */
         public int makeTextSizeSpec(int size, int mode) { return (size & ~DP_MODE) | (mode & DP_MODE); }
 
-        public Builder privacyAlertProtocolNameUseUnderLine(boolean v) { c.privacyAlertProtocolNameUseUnderLine = v; return this; }
-        public Builder protocolNameUseUnderLine(boolean v) { c.protocolNameUseUnderLine = v; return this; }
-        public Builder setAppPrivacyColor(int a, int b) { c.protocolColor = a; c.protocolOneColor = c.protocolTwoColor = c.protocolThreeColor = b; return this; }
-        public Builder setAppPrivacyOne(String a, String b) { c.protocolOneName = a; c.protocolOneURL = b; return this; }
-        public Builder setAppPrivacyThree(String a, String b) { c.protocolThreeName = a; c.protocolThreeURL = b; return this; }
-        public Builder setAppPrivacyTwo(String a, String b) { c.protocolTwoName = a; c.protocolTwoURL = b; return this; }
-        public Builder setAuthPageActIn(String a, String b) { c.authPageActIn = a; c.activityOut = b; return this; }
-        public Builder setAuthPageActOut(String a, String b) { c.activityIn = a; c.authPageActOut = b; return this; }
-        public Builder setBottomNavColor(int v) { c.bottomNavBarColor = v; return this; }
-        public Builder setCheckBoxHeight(int v) { c.checkBoxHeight = v; return this; }
-        public Builder setCheckBoxMarginTop(int v) { c.checkBoxMarginTop = v; return this; }
-        public Builder setCheckBoxShakePath(String v) { c.checkBoxShakePath = v; return this; }
-        public Builder setCheckBoxWidth(int v) { c.checkBoxWidth = v; return this; }
-        public Builder setCheckboxHidden(boolean v) { c.checkboxHidden = v; return this; }
-        public Builder setCheckedImgDrawable(Drawable v) { c.checkedImgDrawable = v; return this; }
-        public Builder setCheckedImgPath(String v) { c.checkedImgPath = v; return this; }
-        public Builder setDialogAlpha(float v) { c.dialogAlpha = v; return this; }
-        public Builder setDialogBottom(boolean v) { c.dialogBottom = v; return this; }
-        public Builder setDialogHeight(int v) { c.dialogHeight = v; return this; }
-        public Builder setDialogOffsetX(int v) { c.dialogOffsetX = v; return this; }
-        public Builder setDialogOffsetY(int v) { c.dialogOffsetY = v; return this; }
-        public Builder setDialogWidth(int v) { c.dialogWidth = v; return this; }
-        public Builder setHiddenLoading(boolean v) { c.hiddenLoading = v; return this; }
-        public Builder setLightColor(boolean v) { c.lightColor = v; return this; }
-        public Builder setLoadingBackgroundDrawable(Drawable v) { c.loadingBackgroundDrawable = v; return this; }
-        public Builder setLoadingBackgroundPath(String v) { c.loadingBackgroundPath = v; return this; }
-        public Builder setLoadingImgDrawable(Drawable v) { c.loadingImgDrawable = v; return this; }
-        public Builder setLoadingImgPath(String v) { c.loadingImgPath = v; return this; }
-        public Builder setLogBtnBackgroundDrawable(Drawable v) { c.logBtnBackgroundDrawable = v; return this; }
-        public Builder setLogBtnBackgroundPath(String v) { c.logBtnBackgroundPath = v; return this; }
-        public Builder setLogBtnBgStateListDrawable(StateListDrawable v) { c.logBtnBgStateListDrawable = v; return this; }
-        public Builder setLogBtnHeight(int v) { c.logBtnHeight = v; return this; }
-        public Builder setLogBtnLayoutGravity(int v) { c.logBtnLayoutGravity = v; return this; }
-        public Builder setLogBtnMarginLeftAndRight(int v) { c.logBtnMarginLeftAndRight = v; return this; }
-        public Builder setLogBtnOffsetX(int v) { c.logBtnOffsetX = v; return this; }
-        public Builder setLogBtnOffsetY(int v) { c.logBtnOffsetY = v; return this; }
-        public Builder setLogBtnOffsetY_B(int v) { c.logBtnOffsetY_B = v; return this; }
-        public Builder setLogBtnText(String v) { c.logBtnText = v; return this; }
-        public Builder setLogBtnTextColor(int v) { c.logBtnTextColor = v; return this; }
-        public Builder setLogBtnTextColorStateList(ColorStateList v) { c.logBtnTextColorStateList = v; return this; }
-        public Builder setLogBtnTextSize(int v) { c.logBtnTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
-        public Builder setLogBtnTextSizeDp(int v) { c.logBtnTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
-        public Builder setLogBtnToastHidden(boolean v) { c.logBtnToastHidden = v; return this; }
-        public Builder setLogBtnTypeface(Typeface v) { c.logBtnTypeface = v; return this; }
-        public Builder setLogBtnWidth(int v) { c.logBtnWidth = v; return this; }
-        public Builder setLogoHeight(int v) { c.logoHeight = v; return this; }
-        public Builder setLogoHidden(boolean v) { c.logoHidden = v; return this; }
-        public Builder setLogoImgDrawable(Drawable v) { c.logoImgDrawable = v; return this; }
-        public Builder setLogoImgPath(String v) { c.logoImgPath = v; return this; }
-        public Builder setLogoOffsetY(int v) { c.logoOffsetY = v; return this; }
-        public Builder setLogoOffsetY_B(int v) { c.logoOffsetY_B = v; return this; }
-        public Builder setLogoScaleType(ImageView.ScaleType v) { c.logoScaleType = v; return this; }
-        public Builder setLogoWidth(int v) { c.logoWidth = v; return this; }
-        public Builder setNavColor(int v) { c.navColor = v; return this; }
-        public Builder setNavHidden(boolean v) { c.navHidden = v; return this; }
-        public Builder setNavReturnHidden(boolean v) { c.navReturnHidden = v; return this; }
-        public Builder setNavReturnImgDrawable(Drawable v) { c.navReturnImgDrawable = v; return this; }
-        public Builder setNavReturnImgHeight(int v) { c.navReturnImgHeight = v; return this; }
-        public Builder setNavReturnImgPath(String v) { c.navReturnImgPath = v; return this; }
-        public Builder setNavReturnImgWidth(int v) { c.navReturnImgWidth = v; return this; }
-        public Builder setNavReturnScaleType(ImageView.ScaleType v) { c.navReturnScaleType = v; return this; }
-        public Builder setNavText(String v) { c.navText = v; return this; }
-        public Builder setNavTextColor(int v) { c.navTextColor = v; return this; }
-        public Builder setNavTextSize(int v) { c.navTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
-        public Builder setNavTextSizeDp(int v) { c.navTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
-        public Builder setNavTypeface(Typeface v) { c.navTypeFace = v; return this; }
-        public Builder setNumFieldOffsetY(int v) { c.numFieldOffsetY = v; return this; }
-        public Builder setNumFieldOffsetY_B(int v) { c.numFieldOffsetY_B = v; return this; }
-        public Builder setNumberColor(int v) { c.numberColor = v; return this; }
-        public Builder setNumberFieldOffsetX(int v) { c.numberFieldOffsetX = v; return this; }
-        public Builder setNumberLayoutGravity(int v) { c.numberLayoutGravity = v; return this; }
-        public Builder setNumberSize(int v) { c.numberSize = makeTextSizeSpec(v, SP_MODE); return this; }
-        public Builder setNumberSizeDp(int v) { c.numberSize = makeTextSizeSpec(v, DP_MODE); return this; }
-        public Builder setNumberTypeface(Typeface v) { c.numberTypeface = v; return this; }
-        public Builder setPackageName(String v) { c.packageName = v; return this; }
-        public Builder setPageBackgroundDrawable(Drawable v) { c.pageBackgroundDrawable = v; return this; }
-        public Builder setPageBackgroundPath(String v) { c.pageBackgroundPath = v; return this; }
-        public Builder setPrivacyAlertAlignment(int v) { c.privacyAlertAlignment = v; return this; }
-        public Builder setPrivacyAlertAlpha(float v) { c.privacyAlertAlpha = v; return this; }
-        public Builder setPrivacyAlertBackgroundColor(int v) { c.privacyAlertBackgroundColor = v; return this; }
-        public Builder setPrivacyAlertBefore(String v) { c.privacyAlertBefore = v; return this; }
-        public Builder setPrivacyAlertBtnBackgroundImgDrawable(Drawable v) { c.privacyAlertBtnBackgroundImgDrawable = v; return this; }
-        public Builder setPrivacyAlertBtnBackgroundImgPath(String v) { c.privacyAlertBtnBackgroundImgPath = v; return this; }
-        public Builder setPrivacyAlertBtnBgStateListDrawable(StateListDrawable v) { c.privacyAlertBtnBgStateListDrawable = v; return this; }
-        public Builder setPrivacyAlertBtnContent(String v) { c.privacyAlertBtnText = v; return this; }
-        public Builder setPrivacyAlertBtnGrivaty(int[] v) { c.privacyAlertBtnGrivaty = v; return this; }
-        public Builder setPrivacyAlertBtnHeigth(int v) { c.privacyAlertBtnHeigth = v; return this; }
-        public Builder setPrivacyAlertBtnHorizontalMargin(int v) { c.privacyAlertBtnHorizontalMargin = v; return this; }
-        public Builder setPrivacyAlertBtnOffsetX(int v) { c.privacyAlertBtnOffsetX = v; return this; }
-        public Builder setPrivacyAlertBtnOffsetY(int v) { c.privacyAlertBtnOffsetY = v; return this; }
-        public Builder setPrivacyAlertBtnTextColor(int v) { c.privacyAlertBtnTextColor = v; return this; }
-        public Builder setPrivacyAlertBtnTextColorStateList(ColorStateList v) { c.privacyAlertBtnTextColorStateList = v; return this; }
-        public Builder setPrivacyAlertBtnTextSize(int v) { c.privacyAlertBtnTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
-        public Builder setPrivacyAlertBtnTypeface(Typeface v) { c.privacyAlertBtnTypeface = v; return this; }
-        public Builder setPrivacyAlertBtnVerticalMargin(int v) { c.privacyAlertBtnVerticalMargin = v; return this; }
-        public Builder setPrivacyAlertBtnWidth(int v) { c.privacyAlertBtnWidth = v; return this; }
-        public Builder setPrivacyAlertCloseBtnShow(boolean v) { c.privacyAlertCloseBtnShow = v; return this; }
-        public Builder setPrivacyAlertCloseImagDrawable(Drawable v) { c.privacyAlertCloseImagDrawable = v; return this; }
-        public Builder setPrivacyAlertCloseImagPath(String v) { c.privacyAlertCloseImagPath = v; return this; }
-        public Builder setPrivacyAlertCloseImgHeight(int v) { c.privacyAlertCloseImgHeight = v; return this; }
-        public Builder setPrivacyAlertCloseImgWidth(int v) { c.privacyAlertCloseImgWidth = v; return this; }
-        public Builder setPrivacyAlertCloseScaleType(ImageView.ScaleType v) { c.privacyAlertCloseScaleType = v; return this; }
-        public Builder setPrivacyAlertContentAlignment(int v) { c.privacyAlertContentAlignment = v; return this; }
-        public Builder setPrivacyAlertContentBackgroundColor(int v) { c.privacyAlertContentBackgroundColor = v; return this; }
-        public Builder setPrivacyAlertContentBaseColor(int v) { c.privacyAlertContentBaseColor = v; return this; }
-        public Builder setPrivacyAlertBtnTextColorPath(String v) { c.privacyAlertBtnTextColorPath = v; return this; }
-        public Builder setPrivacyAlertContentColor(int v) { c.privacyAlertContentColor = v; return this; }
-        public Builder setPrivacyAlertContentHorizontalMargin(int v) { c.privacyAlertContentHorizontalMargin = v; return this; }
-        public Builder setPrivacyAlertContentTextSize(int v) { c.privacyAlertContentTextSize = v; return this; }
-        public Builder setPrivacyAlertContentTypeface(Typeface v) { c.privacyAlertContentTypeface = v; return this; }
-        public Builder setPrivacyAlertContentVerticalMargin(int v) { c.privacyAlertContentVerticalMargin = v; return this; }
-        public Builder setPrivacyAlertCornerRadiusArray(int[] v) { c.privacyAlertCornerRadiusArray = v; return this; }
-        public Builder setPrivacyAlertEnd(String v) { c.privacyAlertEnd = v; return this; }
-        public Builder setPrivacyAlertEntryAnimation(String v) { c.privacyAlertEntryAnimation = v; return this; }
-        public Builder setPrivacyAlertExitAnimation(String v) { c.privacyAlertExitAnimation = v; return this; }
-        public Builder setPrivacyAlertHeight(int v) { c.privacyAlertHeight = v; return this; }
-        public Builder setPrivacyAlertIsNeedAutoLogin(boolean v) { c.privacyAlertIsNeedAutoLogin = v; return this; }
-        public Builder setPrivacyAlertIsNeedShow(boolean v) { c.privacyAlertIsNeedShow = v; return this; }
-        public Builder setPrivacyAlertMaskAlpha(float v) { c.privacyAlertMaskAlpha = v; return this; }
-        public Builder setPrivacyAlertMaskColor(int v) { c.privacyAlertMaskColor = v; return this; }
-        public Builder setPrivacyAlertMaskIsNeedShow(boolean v) { c.privacyAlertMaskIsNeedShow = v; return this; }
-        public Builder setPrivacyAlertOffsetX(int v) { c.privacyAlertOffsetX = v; return this; }
-        public Builder setPrivacyAlertOffsetY(int v) { c.privacyAlertOffsetY = v; return this; }
-        public Builder setPrivacyAlertOneColor(int v) { c.privacyAlertOwnOneColor = v; return this; }
-        public Builder setPrivacyAlertOperatorColor(int v) { c.privacyAlertOperatorColor = v; return this; }
-        public Builder setPrivacyAlertProtocolNameTypeface(Typeface v) { c.privacyAlertProtocolNameTypeface = v; return this; }
-        public Builder setPrivacyAlertThreeColor(int v) { c.privacyAlertOwnThreeColor = v; return this; }
-        public Builder setPrivacyAlertTitleAlignment(int v) { c.privacyAlertTitleAlignment = v; return this; }
-        public Builder setPrivacyAlertTitleBackgroundColor(int v) { c.privacyAlertTitleBackgroundColor = v; return this; }
-        public Builder setPrivacyAlertTitleColor(int v) { c.privacyAlertTitleColor = v; return this; }
-        public Builder setPrivacyAlertTitleContent(String v) { c.privacyAlertTitleText = v; return this; }
-        public Builder setPrivacyAlertTitleOffsetX(int v) { c.privacyAlertTitleOffsetX = v; return this; }
-        public Builder setPrivacyAlertTitleOffsetY(int v) { c.privacyAlertTitleOffsetY = v; return this; }
-        public Builder setPrivacyAlertTitleTextSize(int v) { c.privacyAlertTitleTextSize = v; return this; }
-        public Builder setPrivacyAlertTitleTypeface(Typeface v) { c.privacyAlertTitleTypeface = v; return this; }
-        public Builder setPrivacyAlertTwoColor(int v) { c.privacyAlertOwnTwoColor = v; return this; }
-        public Builder setPrivacyAlertWidth(int v) { c.privacyAlertWidth = v; return this; }
-        public Builder setPrivacyBefore(String v) { c.privacyBefore = v; return this; }
-        public Builder setPrivacyConectTexts(String[] v) { c.privacyConectTexts = v; return this; }
-        public Builder setPrivacyEnd(String v) { c.privacyEnd = v; return this; }
-        public Builder setPrivacyMargin(int v) { c.privacyMargin = v; return this; }
-        public Builder setPrivacyOffsetX(int v) { c.privacyOffsetX = v; return this; }
-        public Builder setPrivacyOffsetY(int v) { c.privacyOffsetY = v; return this; }
-        public Builder setPrivacyOffsetY_B(int v) { c.privacyOffsetY_B = v; return this; }
-        public Builder setPrivacyOneColor(int v) { c.protocolOwnOneColor = v; return this; }
-        public Builder setPrivacyOperatorColor(int v) { c.protocolOwnColor = v; return this; }
-        public Builder setPrivacyOperatorIndex(int v) { c.privacyOperatorIndex = v; return this; }
-        public Builder setPrivacyState(boolean v) { c.privacyState = v; return this; }
-        public Builder setPrivacyTextSize(int v) { c.privacyTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
-        public Builder setPrivacyTextSizeDp(int v) { c.privacyTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
-        public Builder setPrivacyThreeColor(int v) { c.protocolOwnThreeColor = v; return this; }
-        public Builder setPrivacyTwoColor(int v) { c.protocolOwnTwoColor = v; return this; }
-        public Builder setProtocolAction(String v) { c.protocolAction = v; return this; }
-        public Builder setProtocolGravity(int v) { c.protocolGravity = v; return this; }
-        public Builder setProtocolLayoutGravity(int v) { c.protocolLayoutGravity = v; return this; }
-        public Builder setProtocolNameTypeface(Typeface v) { c.protocolNameTypeface = v; return this; }
-        public Builder setProtocolShakePath(String v) { c.protocolShakePath = v; return this; }
-        public Builder setProtocolTypeface(Typeface v) { c.protocolTypeface = v; return this; }
-        public Builder setScreenOrientation(int v) { c.screenOrientation = v; return this; }
-        public Builder setSloganHidden(boolean v) { c.sloganHidden = v; return this; }
-        public Builder setSloganOffsetY(int v) { c.sloganOffsetY = v; return this; }
-        public Builder setSloganOffsetY_B(int v) { c.sloganOffsetY_B = v; return this; }
-        public Builder setSloganText(String v) { c.sloganText = v; return this; }
-        public Builder setSloganTextColor(int v) { c.sloganTextColor = v; return this; }
-        public Builder setSloganTextSize(int v) { c.sloganTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
-        public Builder setSloganTextSizeDp(int v) { c.sloganTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
-        public Builder setSloganTypeface(Typeface v) { c.sloganTypeface = v; return this; }
-        public Builder setStatusBarColor(int v) { c.statusBarColor = v; return this; }
-        public Builder setStatusBarHidden(boolean v) { c.statusBarHidden = v; return this; }
-        public Builder setStatusBarUIFlag(int v) { c.statusBarUIFlag = v; return this; }
-        public Builder setSwitchAccHidden(boolean v) { c.switchAccHidden = v; return this; }
-        public Builder setSwitchAccText(String v) { c.switchAccText = v; return this; }
-        public Builder setSwitchAccTextColor(int v) { c.switchAccTextColor = v; return this; }
-        public Builder setSwitchAccTextColorStateList(ColorStateList v) { c.switchAccTextColorStateList = v; return this; }
-        public Builder setSwitchAccTextSize(int v) { c.switchAccTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
-        public Builder setSwitchAccTextSizeDp(int v) { c.switchAccTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
-        public Builder setSwitchOffsetY(int v) { c.switchOffsetY = v; return this; }
-        public Builder setSwitchOffsetY_B(int v) { c.switchOffsetY_B = v; return this; }
-        public Builder setSwitchTypeface(Typeface v) { c.swtichTypeface = v; return this; }
-        public Builder setTapAuthPageMaskClosePage(boolean v) { c.tapAuthPageMaskClosePage = v; return this; }
-        public Builder setTapPrivacyAlertMaskCloseAlert(boolean v) { c.tapPrivacyAlertMaskCloseAlert = v; return this; }
-        public Builder setUncheckedImgDrawable(Drawable v) { c.uncheckedImgDrawable = v; return this; }
-        public Builder setUncheckedImgPath(String v) { c.uncheckedImgPath = v; return this; }
-        public Builder setVendorPrivacyPrefix(String v) { c.vendorPrivacyPrefix = v; return this; }
-        public Builder setVendorPrivacySuffix(String v) { c.vendorPrivacySuffix = v; return this; }
-        public Builder setWebCacheMode(int v) { c.webCacheMode = v; return this; }
-        public Builder setWebHiddeProgress(boolean v) { c.webHiddeProgress = v; return this; }
-        public Builder setWebNavColor(int v) { c.webNavColor = v; return this; }
-        public Builder setWebNavReturnImgDrawable(Drawable v) { c.webNavReturnImgDrawable = v; return this; }
-        public Builder setWebNavReturnImgPath(String v) { c.webNavReturnImgPath = v; return this; }
-        public Builder setWebNavTextColor(int v) { c.webNavTextColor = v; return this; }
-        public Builder setWebNavTextSize(int v) { c.webNavTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
-        public Builder setWebNavTextSizeDp(int v) { c.webNavTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
-        public Builder setWebSupportedJavascript(boolean v) { c.webSupportedJavascript = v; return this; }
-        public Builder setWebViewStatusBarColor(int v) { c.webViewStatusBarColor = v; return this; }
-        public Builder useLogBtnFontAndPath(boolean a, String b) { c.logBtnUseFont = a; c.logBtnFontName = b; return this; }
-        public Builder useNavFontAndPath(boolean a, String b) { c.navUseFont = a; c.navFontName = b; return this; }
-        public Builder useNumberFontAndPath(boolean a, String b) { c.numberUseFont = a; c.numberFontName = b; return this; }
-        public Builder usePrivacyAlertBtnFontAndPath(boolean a, String b) { c.privacyAlertBtnUseFont = a; c.privacyAlertBtnFontName = b; return this; }
-        public Builder usePrivacyAlertContentFontAndPath(boolean a, String b) { c.privacyAlertContentTextUseFont = a; c.privacyAlertContentTextFontName = b; return this; }
-        public Builder usePrivacyAlertTitleFontAndPath(boolean a, String b) { c.privacyAlertTitleTextUseFont = a; c.privacyAlertTitleTextFontName = b; return this; }
-        public Builder useProtocolFontAndPath(boolean a, String b) { c.protocolUseFont = a; c.protocolFontName = b; return this; }
-        public Builder useSloganFontAndPath(boolean a, String b) { c.sloganUseFont = a; c.sloganFontName = b; return this; }
-        public Builder useSwitchFontAndPath(boolean a, String b) { c.swtichUseFont = a; c.swtichFontName = b; return this; }
+        public Builder privacyAlertProtocolNameUseUnderLine(boolean v) { config.privacyAlertProtocolNameUseUnderLine = v; return this; }
+        public Builder protocolNameUseUnderLine(boolean v) { config.protocolNameUseUnderLine = v; return this; }
+        public Builder setAppPrivacyColor(int a, int b) { config.protocolColor = a; config.protocolOneColor = config.protocolTwoColor = config.protocolThreeColor = b; return this; }
+        public Builder setAppPrivacyOne(String a, String b) { config.protocolOneName = a; config.protocolOneURL = b; return this; }
+        public Builder setAppPrivacyThree(String a, String b) { config.protocolThreeName = a; config.protocolThreeURL = b; return this; }
+        public Builder setAppPrivacyTwo(String a, String b) { config.protocolTwoName = a; config.protocolTwoURL = b; return this; }
+        public Builder setAuthPageActIn(String a, String b) { config.authPageActIn = a; config.activityOut = b; return this; }
+        public Builder setAuthPageActOut(String a, String b) { config.activityIn = a; config.authPageActOut = b; return this; }
+        public Builder setBottomNavColor(int v) { config.bottomNavBarColor = v; return this; }
+        public Builder setCheckBoxHeight(int v) { config.checkBoxHeight = v; return this; }
+        public Builder setCheckBoxMarginTop(int v) { config.checkBoxMarginTop = v; return this; }
+        public Builder setCheckBoxShakePath(String v) { config.checkBoxShakePath = v; return this; }
+        public Builder setCheckBoxWidth(int v) { config.checkBoxWidth = v; return this; }
+        public Builder setCheckboxHidden(boolean v) { config.checkboxHidden = v; return this; }
+        public Builder setCheckedImgDrawable(Drawable v) { config.checkedImgDrawable = v; return this; }
+        public Builder setCheckedImgPath(String v) { config.checkedImgPath = v; return this; }
+        public Builder setDialogAlpha(float v) { config.dialogAlpha = v; return this; }
+        public Builder setDialogBottom(boolean v) { config.dialogBottom = v; return this; }
+        public Builder setDialogHeight(int v) { config.dialogHeight = v; return this; }
+        public Builder setDialogOffsetX(int v) { config.dialogOffsetX = v; return this; }
+        public Builder setDialogOffsetY(int v) { config.dialogOffsetY = v; return this; }
+        public Builder setDialogWidth(int v) { config.dialogWidth = v; return this; }
+        public Builder setHiddenLoading(boolean v) { config.hiddenLoading = v; return this; }
+        public Builder setLightColor(boolean v) { config.lightColor = v; return this; }
+        public Builder setLoadingBackgroundDrawable(Drawable v) { config.loadingBackgroundDrawable = v; return this; }
+        public Builder setLoadingBackgroundPath(String v) { config.loadingBackgroundPath = v; return this; }
+        public Builder setLoadingImgDrawable(Drawable v) { config.loadingImgDrawable = v; return this; }
+        public Builder setLoadingImgPath(String v) { config.loadingImgPath = v; return this; }
+        public Builder setLogBtnBackgroundDrawable(Drawable v) { config.logBtnBackgroundDrawable = v; return this; }
+        public Builder setLogBtnBackgroundPath(String v) { config.logBtnBackgroundPath = v; return this; }
+        public Builder setLogBtnBgStateListDrawable(StateListDrawable v) { config.logBtnBgStateListDrawable = v; return this; }
+        public Builder setLogBtnHeight(int v) { config.logBtnHeight = v; return this; }
+        public Builder setLogBtnLayoutGravity(int v) { config.logBtnLayoutGravity = v; return this; }
+        public Builder setLogBtnMarginLeftAndRight(int v) { config.logBtnMarginLeftAndRight = v; return this; }
+        public Builder setLogBtnOffsetX(int v) { config.logBtnOffsetX = v; return this; }
+        public Builder setLogBtnOffsetY(int v) { config.logBtnOffsetY = v; return this; }
+        public Builder setLogBtnOffsetY_B(int v) { config.logBtnOffsetY_B = v; return this; }
+        public Builder setLogBtnText(String v) { config.logBtnText = v; return this; }
+        public Builder setLogBtnTextColor(int v) { config.logBtnTextColor = v; return this; }
+        public Builder setLogBtnTextColorStateList(ColorStateList v) { config.logBtnTextColorStateList = v; return this; }
+        public Builder setLogBtnTextSize(int v) { config.logBtnTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
+        public Builder setLogBtnTextSizeDp(int v) { config.logBtnTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
+        public Builder setLogBtnToastHidden(boolean v) { config.logBtnToastHidden = v; return this; }
+        public Builder setLogBtnTypeface(Typeface v) { config.logBtnTypeface = v; return this; }
+        public Builder setLogBtnWidth(int v) { config.logBtnWidth = v; return this; }
+        public Builder setLogoHeight(int v) { config.logoHeight = v; return this; }
+        public Builder setLogoHidden(boolean v) { config.logoHidden = v; return this; }
+        public Builder setLogoImgDrawable(Drawable v) { config.logoImgDrawable = v; return this; }
+        public Builder setLogoImgPath(String v) { config.logoImgPath = v; return this; }
+        public Builder setLogoOffsetY(int v) { config.logoOffsetY = v; return this; }
+        public Builder setLogoOffsetY_B(int v) { config.logoOffsetY_B = v; return this; }
+        public Builder setLogoScaleType(ImageView.ScaleType v) { config.logoScaleType = v; return this; }
+        public Builder setLogoWidth(int v) { config.logoWidth = v; return this; }
+        public Builder setNavColor(int v) { config.navColor = v; return this; }
+        public Builder setNavHidden(boolean v) { config.navHidden = v; return this; }
+        public Builder setNavReturnHidden(boolean v) { config.navReturnHidden = v; return this; }
+        public Builder setNavReturnImgDrawable(Drawable v) { config.navReturnImgDrawable = v; return this; }
+        public Builder setNavReturnImgHeight(int v) { config.navReturnImgHeight = v; return this; }
+        public Builder setNavReturnImgPath(String v) { config.navReturnImgPath = v; return this; }
+        public Builder setNavReturnImgWidth(int v) { config.navReturnImgWidth = v; return this; }
+        public Builder setNavReturnScaleType(ImageView.ScaleType v) { config.navReturnScaleType = v; return this; }
+        public Builder setNavText(String v) { config.navText = v; return this; }
+        public Builder setNavTextColor(int v) { config.navTextColor = v; return this; }
+        public Builder setNavTextSize(int v) { config.navTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
+        public Builder setNavTextSizeDp(int v) { config.navTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
+        public Builder setNavTypeface(Typeface v) { config.navTypeFace = v; return this; }
+        public Builder setNumFieldOffsetY(int v) { config.numFieldOffsetY = v; return this; }
+        public Builder setNumFieldOffsetY_B(int v) { config.numFieldOffsetY_B = v; return this; }
+        public Builder setNumberColor(int v) { config.numberColor = v; return this; }
+        public Builder setNumberFieldOffsetX(int v) { config.numberFieldOffsetX = v; return this; }
+        public Builder setNumberLayoutGravity(int v) { config.numberLayoutGravity = v; return this; }
+        public Builder setNumberSize(int v) { config.numberSize = makeTextSizeSpec(v, SP_MODE); return this; }
+        public Builder setNumberSizeDp(int v) { config.numberSize = makeTextSizeSpec(v, DP_MODE); return this; }
+        public Builder setNumberTypeface(Typeface v) { config.numberTypeface = v; return this; }
+        public Builder setPackageName(String v) { config.packageName = v; return this; }
+        public Builder setPageBackgroundDrawable(Drawable v) { config.pageBackgroundDrawable = v; return this; }
+        public Builder setPageBackgroundPath(String v) { config.pageBackgroundPath = v; return this; }
+        public Builder setPrivacyAlertAlignment(int v) { config.privacyAlertAlignment = v; return this; }
+        public Builder setPrivacyAlertAlpha(float v) { config.privacyAlertAlpha = v; return this; }
+        public Builder setPrivacyAlertBackgroundColor(int v) { config.privacyAlertBackgroundColor = v; return this; }
+        public Builder setPrivacyAlertBefore(String v) { config.privacyAlertBefore = v; return this; }
+        public Builder setPrivacyAlertBtnBackgroundImgDrawable(Drawable v) { config.privacyAlertBtnBackgroundImgDrawable = v; return this; }
+        public Builder setPrivacyAlertBtnBackgroundImgPath(String v) { config.privacyAlertBtnBackgroundImgPath = v; return this; }
+        public Builder setPrivacyAlertBtnBgStateListDrawable(StateListDrawable v) { config.privacyAlertBtnBgStateListDrawable = v; return this; }
+        public Builder setPrivacyAlertBtnContent(String v) { config.privacyAlertBtnText = v; return this; }
+        public Builder setPrivacyAlertBtnGrivaty(int[] v) { config.privacyAlertBtnGrivaty = v; return this; }
+        public Builder setPrivacyAlertBtnHeigth(int v) { config.privacyAlertBtnHeigth = v; return this; }
+        public Builder setPrivacyAlertBtnHorizontalMargin(int v) { config.privacyAlertBtnHorizontalMargin = v; return this; }
+        public Builder setPrivacyAlertBtnOffsetX(int v) { config.privacyAlertBtnOffsetX = v; return this; }
+        public Builder setPrivacyAlertBtnOffsetY(int v) { config.privacyAlertBtnOffsetY = v; return this; }
+        public Builder setPrivacyAlertBtnTextColor(int v) { config.privacyAlertBtnTextColor = v; return this; }
+        public Builder setPrivacyAlertBtnTextColorStateList(ColorStateList v) { config.privacyAlertBtnTextColorStateList = v; return this; }
+        public Builder setPrivacyAlertBtnTextSize(int v) { config.privacyAlertBtnTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
+        public Builder setPrivacyAlertBtnTypeface(Typeface v) { config.privacyAlertBtnTypeface = v; return this; }
+        public Builder setPrivacyAlertBtnVerticalMargin(int v) { config.privacyAlertBtnVerticalMargin = v; return this; }
+        public Builder setPrivacyAlertBtnWidth(int v) { config.privacyAlertBtnWidth = v; return this; }
+        public Builder setPrivacyAlertCloseBtnShow(boolean v) { config.privacyAlertCloseBtnShow = v; return this; }
+        public Builder setPrivacyAlertCloseImagDrawable(Drawable v) { config.privacyAlertCloseImagDrawable = v; return this; }
+        public Builder setPrivacyAlertCloseImagPath(String v) { config.privacyAlertCloseImagPath = v; return this; }
+        public Builder setPrivacyAlertCloseImgHeight(int v) { config.privacyAlertCloseImgHeight = v; return this; }
+        public Builder setPrivacyAlertCloseImgWidth(int v) { config.privacyAlertCloseImgWidth = v; return this; }
+        public Builder setPrivacyAlertCloseScaleType(ImageView.ScaleType v) { config.privacyAlertCloseScaleType = v; return this; }
+        public Builder setPrivacyAlertContentAlignment(int v) { config.privacyAlertContentAlignment = v; return this; }
+        public Builder setPrivacyAlertContentBackgroundColor(int v) { config.privacyAlertContentBackgroundColor = v; return this; }
+        public Builder setPrivacyAlertContentBaseColor(int v) { config.privacyAlertContentBaseColor = v; return this; }
+        public Builder setPrivacyAlertBtnTextColorPath(String v) { config.privacyAlertBtnTextColorPath = v; return this; }
+        public Builder setPrivacyAlertContentColor(int v) { config.privacyAlertContentColor = v; return this; }
+        public Builder setPrivacyAlertContentHorizontalMargin(int v) { config.privacyAlertContentHorizontalMargin = v; return this; }
+        public Builder setPrivacyAlertContentTextSize(int v) { config.privacyAlertContentTextSize = v; return this; }
+        public Builder setPrivacyAlertContentTypeface(Typeface v) { config.privacyAlertContentTypeface = v; return this; }
+        public Builder setPrivacyAlertContentVerticalMargin(int v) { config.privacyAlertContentVerticalMargin = v; return this; }
+        public Builder setPrivacyAlertCornerRadiusArray(int[] v) { config.privacyAlertCornerRadiusArray = v; return this; }
+        public Builder setPrivacyAlertEnd(String v) { config.privacyAlertEnd = v; return this; }
+        public Builder setPrivacyAlertEntryAnimation(String v) { config.privacyAlertEntryAnimation = v; return this; }
+        public Builder setPrivacyAlertExitAnimation(String v) { config.privacyAlertExitAnimation = v; return this; }
+        public Builder setPrivacyAlertHeight(int v) { config.privacyAlertHeight = v; return this; }
+        public Builder setPrivacyAlertIsNeedAutoLogin(boolean v) { config.privacyAlertIsNeedAutoLogin = v; return this; }
+        public Builder setPrivacyAlertIsNeedShow(boolean v) { config.privacyAlertIsNeedShow = v; return this; }
+        public Builder setPrivacyAlertMaskAlpha(float v) { config.privacyAlertMaskAlpha = v; return this; }
+        public Builder setPrivacyAlertMaskColor(int v) { config.privacyAlertMaskColor = v; return this; }
+        public Builder setPrivacyAlertMaskIsNeedShow(boolean v) { config.privacyAlertMaskIsNeedShow = v; return this; }
+        public Builder setPrivacyAlertOffsetX(int v) { config.privacyAlertOffsetX = v; return this; }
+        public Builder setPrivacyAlertOffsetY(int v) { config.privacyAlertOffsetY = v; return this; }
+        public Builder setPrivacyAlertOneColor(int v) { config.privacyAlertOwnOneColor = v; return this; }
+        public Builder setPrivacyAlertOperatorColor(int v) { config.privacyAlertOperatorColor = v; return this; }
+        public Builder setPrivacyAlertProtocolNameTypeface(Typeface v) { config.privacyAlertProtocolNameTypeface = v; return this; }
+        public Builder setPrivacyAlertThreeColor(int v) { config.privacyAlertOwnThreeColor = v; return this; }
+        public Builder setPrivacyAlertTitleAlignment(int v) { config.privacyAlertTitleAlignment = v; return this; }
+        public Builder setPrivacyAlertTitleBackgroundColor(int v) { config.privacyAlertTitleBackgroundColor = v; return this; }
+        public Builder setPrivacyAlertTitleColor(int v) { config.privacyAlertTitleColor = v; return this; }
+        public Builder setPrivacyAlertTitleContent(String v) { config.privacyAlertTitleText = v; return this; }
+        public Builder setPrivacyAlertTitleOffsetX(int v) { config.privacyAlertTitleOffsetX = v; return this; }
+        public Builder setPrivacyAlertTitleOffsetY(int v) { config.privacyAlertTitleOffsetY = v; return this; }
+        public Builder setPrivacyAlertTitleTextSize(int v) { config.privacyAlertTitleTextSize = v; return this; }
+        public Builder setPrivacyAlertTitleTypeface(Typeface v) { config.privacyAlertTitleTypeface = v; return this; }
+        public Builder setPrivacyAlertTwoColor(int v) { config.privacyAlertOwnTwoColor = v; return this; }
+        public Builder setPrivacyAlertWidth(int v) { config.privacyAlertWidth = v; return this; }
+        public Builder setPrivacyBefore(String v) { config.privacyBefore = v; return this; }
+        public Builder setPrivacyConectTexts(String[] v) { config.privacyConectTexts = v; return this; }
+        public Builder setPrivacyEnd(String v) { config.privacyEnd = v; return this; }
+        public Builder setPrivacyMargin(int v) { config.privacyMargin = v; return this; }
+        public Builder setPrivacyOffsetX(int v) { config.privacyOffsetX = v; return this; }
+        public Builder setPrivacyOffsetY(int v) { config.privacyOffsetY = v; return this; }
+        public Builder setPrivacyOffsetY_B(int v) { config.privacyOffsetY_B = v; return this; }
+        public Builder setPrivacyOneColor(int v) { config.protocolOwnOneColor = v; return this; }
+        public Builder setPrivacyOperatorColor(int v) { config.protocolOwnColor = v; return this; }
+        public Builder setPrivacyOperatorIndex(int v) { config.privacyOperatorIndex = v; return this; }
+        public Builder setPrivacyState(boolean v) { config.privacyState = v; return this; }
+        public Builder setPrivacyTextSize(int v) { config.privacyTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
+        public Builder setPrivacyTextSizeDp(int v) { config.privacyTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
+        public Builder setPrivacyThreeColor(int v) { config.protocolOwnThreeColor = v; return this; }
+        public Builder setPrivacyTwoColor(int v) { config.protocolOwnTwoColor = v; return this; }
+        public Builder setProtocolAction(String v) { config.protocolAction = v; return this; }
+        public Builder setProtocolGravity(int v) { config.protocolGravity = v; return this; }
+        public Builder setProtocolLayoutGravity(int v) { config.protocolLayoutGravity = v; return this; }
+        public Builder setProtocolNameTypeface(Typeface v) { config.protocolNameTypeface = v; return this; }
+        public Builder setProtocolShakePath(String v) { config.protocolShakePath = v; return this; }
+        public Builder setProtocolTypeface(Typeface v) { config.protocolTypeface = v; return this; }
+        public Builder setScreenOrientation(int v) { config.screenOrientation = v; return this; }
+        public Builder setSloganHidden(boolean v) { config.sloganHidden = v; return this; }
+        public Builder setSloganOffsetY(int v) { config.sloganOffsetY = v; return this; }
+        public Builder setSloganOffsetY_B(int v) { config.sloganOffsetY_B = v; return this; }
+        public Builder setSloganText(String v) { config.sloganText = v; return this; }
+        public Builder setSloganTextColor(int v) { config.sloganTextColor = v; return this; }
+        public Builder setSloganTextSize(int v) { config.sloganTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
+        public Builder setSloganTextSizeDp(int v) { config.sloganTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
+        public Builder setSloganTypeface(Typeface v) { config.sloganTypeface = v; return this; }
+        public Builder setStatusBarColor(int v) { config.statusBarColor = v; return this; }
+        public Builder setStatusBarHidden(boolean v) { config.statusBarHidden = v; return this; }
+        public Builder setStatusBarUIFlag(int v) { config.statusBarUIFlag = v; return this; }
+        public Builder setSwitchAccHidden(boolean v) { config.switchAccHidden = v; return this; }
+        public Builder setSwitchAccText(String v) { config.switchAccText = v; return this; }
+        public Builder setSwitchAccTextColor(int v) { config.switchAccTextColor = v; return this; }
+        public Builder setSwitchAccTextColorStateList(ColorStateList v) { config.switchAccTextColorStateList = v; return this; }
+        public Builder setSwitchAccTextSize(int v) { config.switchAccTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
+        public Builder setSwitchAccTextSizeDp(int v) { config.switchAccTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
+        public Builder setSwitchOffsetY(int v) { config.switchOffsetY = v; return this; }
+        public Builder setSwitchOffsetY_B(int v) { config.switchOffsetY_B = v; return this; }
+        public Builder setSwitchTypeface(Typeface v) { config.swtichTypeface = v; return this; }
+        public Builder setTapAuthPageMaskClosePage(boolean v) { config.tapAuthPageMaskClosePage = v; return this; }
+        public Builder setTapPrivacyAlertMaskCloseAlert(boolean v) { config.tapPrivacyAlertMaskCloseAlert = v; return this; }
+        public Builder setUncheckedImgDrawable(Drawable v) { config.uncheckedImgDrawable = v; return this; }
+        public Builder setUncheckedImgPath(String v) { config.uncheckedImgPath = v; return this; }
+        public Builder setVendorPrivacyPrefix(String v) { config.vendorPrivacyPrefix = v; return this; }
+        public Builder setVendorPrivacySuffix(String v) { config.vendorPrivacySuffix = v; return this; }
+        public Builder setWebCacheMode(int v) { config.webCacheMode = v; return this; }
+        public Builder setWebHiddeProgress(boolean v) { config.webHiddeProgress = v; return this; }
+        public Builder setWebNavColor(int v) { config.webNavColor = v; return this; }
+        public Builder setWebNavReturnImgDrawable(Drawable v) { config.webNavReturnImgDrawable = v; return this; }
+        public Builder setWebNavReturnImgPath(String v) { config.webNavReturnImgPath = v; return this; }
+        public Builder setWebNavTextColor(int v) { config.webNavTextColor = v; return this; }
+        public Builder setWebNavTextSize(int v) { config.webNavTextSize = makeTextSizeSpec(v, SP_MODE); return this; }
+        public Builder setWebNavTextSizeDp(int v) { config.webNavTextSize = makeTextSizeSpec(v, DP_MODE); return this; }
+        public Builder setWebSupportedJavascript(boolean v) { config.webSupportedJavascript = v; return this; }
+        public Builder setWebViewStatusBarColor(int v) { config.webViewStatusBarColor = v; return this; }
+        public Builder useLogBtnFontAndPath(boolean a, String b) { config.logBtnUseFont = a; config.logBtnFontName = b; return this; }
+        public Builder useNavFontAndPath(boolean a, String b) { config.navUseFont = a; config.navFontName = b; return this; }
+        public Builder useNumberFontAndPath(boolean a, String b) { config.numberUseFont = a; config.numberFontName = b; return this; }
+        public Builder usePrivacyAlertBtnFontAndPath(boolean a, String b) { config.privacyAlertBtnUseFont = a; config.privacyAlertBtnFontName = b; return this; }
+        public Builder usePrivacyAlertContentFontAndPath(boolean a, String b) { config.privacyAlertContentTextUseFont = a; config.privacyAlertContentTextFontName = b; return this; }
+        public Builder usePrivacyAlertTitleFontAndPath(boolean a, String b) { config.privacyAlertTitleTextUseFont = a; config.privacyAlertTitleTextFontName = b; return this; }
+        public Builder useProtocolFontAndPath(boolean a, String b) { config.protocolUseFont = a; config.protocolFontName = b; return this; }
+        public Builder useSloganFontAndPath(boolean a, String b) { config.sloganUseFont = a; config.sloganFontName = b; return this; }
+        public Builder useSwitchFontAndPath(boolean a, String b) { config.swtichUseFont = a; config.swtichFontName = b; return this; }
     }
 }

@@ -58,7 +58,7 @@ public class MobileNetRequestManager {
      */
     public void switchToMobile_L(Context context, int expiredTime, SwitchToMobileListener listener) {
         long start = System.currentTimeMillis();
-        Thread request = new Thread(() -> {
+        Thread waiter = new Thread(() -> {
             boolean connected;
             try {
                 while (!(connected = NetworkUtils.isMobileNetConnected(context)) && System.currentTimeMillis() - start < expiredTime)
@@ -72,7 +72,7 @@ public class MobileNetRequestManager {
             else
                 listener.onFail(CODE_SWITCH_TIMEOUT, MSG_SWITCH_TIMEOUT, System.currentTimeMillis() - start);
         }, "switchToMobile");
-        request.setDaemon(true);
-        request.start();
+        waiter.setDaemon(true);
+        waiter.start();
     }
 }

@@ -1,14 +1,14 @@
-// Stand-in for the SDK's com.nirvana.tools.core.Worker: a thread named by its id that runs what is
+// Stand-in for the SDK's com.nirvana.tools.core.Worker: a tasks named by its id that runs what is
 // posted to it in order, until it quits.
 package com.nirvana.tools.core;
 
 public class Worker {
     private final String id;
-    private final ExecutorManager.Tasks thread;
+    private final ExecutorManager.Tasks tasks;
 
     public Worker(String id) {
         this.id = id;
-        thread = new ExecutorManager.Tasks(1, id);
+        tasks = new ExecutorManager.Tasks(1, id);
     }
 
     public String getId() {
@@ -16,10 +16,10 @@ public class Worker {
     }
 
     public void post(Runnable runnable) {
-        thread.execute(runnable);
+        tasks.execute(runnable);
     }
 
     public void quit() {
-        thread.shutdownNow();
+        tasks.shutdownNow();
     }
 }

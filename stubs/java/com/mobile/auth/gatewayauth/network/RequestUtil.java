@@ -17,7 +17,7 @@ import java.nio.charset.StandardCharsets;
 
 public class RequestUtil {
 
-    static String service() {
+    static String serviceUrl() {
         String url = System.getProperty("atauth.service.url", System.getenv("ATAUTH_SERVICE_URL"));
         url = url == null || url.isEmpty() ? "http://127.0.0.1/" : url;
         return url.endsWith("/") ? url : url + "/";
@@ -28,7 +28,7 @@ public class RequestUtil {
             @Override public String buildSignByAnnotation() { return null; }
             @Override public String buildSignByListFields() { return null; }
         };
-        mode.setBaseUrl(service() + method);
+        mode.setBaseUrl(serviceUrl() + method);
         mode.setRequestMethod("POST");
         mode.addField("arg0=" + (arg0 == null ? "" : URLEncoder.encode(arg0, StandardCharsets.UTF_8)));
         mode.addField("arg1=" + (arg1 == null ? "" : URLEncoder.encode(arg1, StandardCharsets.UTF_8)));

@@ -15,7 +15,7 @@ namespace ATAuthBindingLib.Tests;
 
 public class LoggerTests
 {
-	const string Insert = "(Lcom/nirvana/tools/logger/model/ACMRecord;)V";
+	const string InsertSignature = "(Lcom/nirvana/tools/logger/model/ACMRecord;)V";
 
 	static Context App => Android.App.Application.Context;
 
@@ -41,7 +41,7 @@ public class LoggerTests
 		var db = new ACMLogDatabase (App, NewTable (), "prd");
 		foreach (var (content, level, flag, time) in new [] {
 			("before", 3, 0, 99L), ("start", 2, 0, 100L), ("low", 1, 0, 150L), ("flagged", 3, 1, 150L), ("end", 3, 0, 200L), ("after", 3, 0, 201L) })
-			Call (db, "insert", Insert, new JValue (new ACMLoggerRecord (content, level, flag, time)));
+			Call (db, "insert", InsertSignature, new JValue (new ACMLoggerRecord (content, level, flag, time)));
 
 		Assert.Equal (new [] { "start", "end" }, db.QueryLog (100, 200, 10, 0, 2).Select (r => r.Content));
 		Assert.Equal (new [] { "start" }, db.QueryLog (100, 200, 1, 0, 2).Select (r => r.Content));
@@ -115,8 +115,8 @@ public class LoggerTests
 	public void JavaCallsBackTheCSharpUploadInterceptorAndComponent ()
 	{
 		var db = new ACMLogDatabase (App, NewTable (), "prd");
-		Call (db, "insert", Insert, new JValue (new ACMLoggerRecord ("a", 1, 0, 1)));
-		Call (db, "insert", Insert, new JValue (new ACMLoggerRecord ("b", 1, 0, 2)));
+		Call (db, "insert", InsertSignature, new JValue (new ACMLoggerRecord ("a", 1, 0, 1)));
+		Call (db, "insert", InsertSignature, new JValue (new ACMLoggerRecord ("b", 1, 0, 2)));
 		var uploader = new Uploader ();
 		Assert.True (Call (uploader, "upload", "(Ljava/util/List;)Z", new JValue ((IJavaObject) db.QueryLog (0, 9, 9, 0, 0))));
 		Assert.Equal (new [] { "a", "b" }, uploader.Uploaded!.Cast<ACMLoggerRecord> ().Select (r => r.Content));

@@ -58,7 +58,7 @@ public class ModelsTests
 	{
 		var key = new PrivateKeyRespone { Ak = "ak", Sk = "sk", StsToken = "sts", ExpiredTime = 1700000000000 };
 		IJSONer copy = new PrivateKeyRespone ();
-		copy.FromJson (((IJSONer) key).ToJson ());
+		copy.FromJson (key.ToJson ());
 		var k = (PrivateKeyRespone) copy;
 		Assert.Equal (("ak", "sk", "sts", 1700000000000L), (k.Ak, k.Sk, k.StsToken, k.ExpiredTime));
 	}
